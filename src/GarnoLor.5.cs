@@ -6,7 +6,7 @@ namespace Belsavel.Core.Protobuf {
     /// Precompiled model with one static Read and one Write per message type. Each Read merges into
     /// the instance it is given, or builds a new one when given null, and never returns null.
     /// </summary>
-    public sealed class GarnoLor : ProtoBuf.Meta.TypeModel
+    public sealed partial class GarnoLor : ProtoBuf.Meta.TypeModel
     {
 
         /// <summary>

@@ -59,6 +59,9 @@ using Belsavel.Game.ChangeEvents;
 using Belsavel.Puzzle.DisplayNotice;
 using Belsavel.Game.LimitedTimeEvents.GlobalEvents.DisplayNotice;
 using Belsavel.Game.DisplayNotice;
+using Belsavel.Game.LimitedTimeEvents.GlobalEvents;
+using Belsavel.OrderBoard.ChangeEvents;
+using Belsavel.PerformanceTracking;
 
 namespace Belsavel.Core.Protobuf
 {
@@ -73,7 +76,7 @@ namespace Belsavel.Core.Protobuf
 		/// IntToIntDictionaryMessage writer. Key 35 with any other object throws
 		/// InvalidCastException at the cast, before anything for that value is written to dest.
 		/// </summary>
-		protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+		protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
 		{
 			// There is no default branch. A key below 0 or above 574 matches no case, so the
 			// method returns without writing anything and without throwing, and the caller gets no

@@ -61,6 +61,8 @@ using Belsavel.Rewards;
 using Belsavel.WorldEvent;
 using Belsavel.Game.LimitedTimeEvents.GlobalEvents.DisplayNotice;
 using Belsavel.Game.DisplayNotice;
+using Belsavel.Game.LimitedTimeEvents.GlobalEvents;
+using Belsavel.PerformanceTracking;
 using ProtoBuf.Meta;
 
 namespace Belsavel.Core.Protobuf
@@ -74,7 +76,7 @@ namespace Belsavel.Core.Protobuf
         /// selected Read returns, or null for a key it does not handle. Callers must pass a value
         /// whose runtime type matches the type registered under the key.
         /// </summary>
-        protected internal override System.Object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override System.Object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // The key is this model's index for a type, not a protobuf field number. Each case
             // number has to equal the key the model gives the same type on the serializing side.

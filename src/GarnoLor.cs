@@ -2445,5 +2445,224 @@ namespace Belsavel.Core.Protobuf
 				}
 			};
 		}
+
+		private static readonly Dictionary<Type, int> knownTypes;
+
+		/// <summary>
+		/// The key that the Serialize and Deserialize switches take for a type, or -1 for a type
+		/// this model does not hold.
+		/// </summary>
+		protected override int GetKeyImpl(Type key)
+		{
+			int num;
+			if (GarnoLor.knownTypes.TryGetValue(key, out num))
+			{
+				return num;
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// Serves every message whose fields the serializer never names: only the exact type is
+		/// accepted, and nothing is written.
+		/// </summary>
+		private static void Write<T>(T message, ProtoWriter writer) where T : class
+		{
+			if (message.GetType() != typeof(T))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(T), message.GetType());
+			}
+		}
+
+		/// <summary>
+		/// Skips every field, and returns message, or a new instance when it is null.
+		/// </summary>
+		private static T Read<T>(T message, ProtoReader reader) where T : class, new()
+		{
+			while (reader.ReadFieldHeader() > 0)
+			{
+				reader.SkipField();
+			}
+			if (message == null)
+			{
+				message = new T();
+				ProtoReader.NoteObject(message, reader);
+			}
+			return message;
+		}
+
+		/// <summary>
+		/// A root enum goes out as its number under field 1. Only orientations 0 to 2 are mapped.
+		/// </summary>
+		private static void Write(WallOrientation value, ProtoWriter writer)
+		{
+			if (value < (WallOrientation)0 || value > (WallOrientation)2)
+			{
+				ProtoWriter.ThrowEnumException(writer, value);
+			}
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		/// <summary>
+		/// Only environments 0 to 6 are mapped.
+		/// </summary>
+		private static void Write(BuildEnvironment value, ProtoWriter writer)
+		{
+			if (value < (BuildEnvironment)0 || value > (BuildEnvironment)6)
+			{
+				ProtoWriter.ThrowEnumException(writer, value);
+			}
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(ErrorMessage.ErrorType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(RewardItemMessage.ItemRewardType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(AssetQuality value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(Direction value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(Anchor value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(BonusType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(ConveyorBeltType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(ConveyorBeltDirection value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(LevelType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(LocalNotificationType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(GlassType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void Write(TutorialComponentType value, ProtoWriter writer)
+		{
+			GarnoLor.WriteEnum((int)value, writer);
+		}
+
+		private static void WriteEnum(int value, ProtoWriter writer)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+
+		/// <summary>
+		/// The root enum readers: protobuf-net has read the field header already, so each reads
+		/// the number and returns the enum boxed.
+		/// </summary>
+		private static object _561(object value, ProtoReader source)
+		{
+			int num = source.ReadInt32();
+			if (num < 0 || num > 2)
+			{
+				source.ThrowEnumException(typeof(WallOrientation), num);
+			}
+			return (WallOrientation)num;
+		}
+
+		private static object _562(object value, ProtoReader source)
+		{
+			int num = source.ReadInt32();
+			if (num < 0 || num > 6)
+			{
+				source.ThrowEnumException(typeof(BuildEnvironment), num);
+			}
+			return (BuildEnvironment)num;
+		}
+
+		private static object _563(object value, ProtoReader source)
+		{
+			return (ErrorMessage.ErrorType)source.ReadInt32();
+		}
+
+		private static object _564(object value, ProtoReader source)
+		{
+			return (RewardItemMessage.ItemRewardType)source.ReadInt32();
+		}
+
+		private static object _565(object value, ProtoReader source)
+		{
+			return (AssetQuality)source.ReadInt32();
+		}
+
+		private static object _566(object value, ProtoReader source)
+		{
+			return (Direction)source.ReadInt32();
+		}
+
+		private static object _567(object value, ProtoReader source)
+		{
+			return (Anchor)source.ReadInt32();
+		}
+
+		private static object _568(object value, ProtoReader source)
+		{
+			return (BonusType)source.ReadInt32();
+		}
+
+		private static object _569(object value, ProtoReader source)
+		{
+			return (ConveyorBeltType)source.ReadInt32();
+		}
+
+		private static object _570(object value, ProtoReader source)
+		{
+			return (ConveyorBeltDirection)source.ReadInt32();
+		}
+
+		private static object _571(object value, ProtoReader source)
+		{
+			return (LevelType)source.ReadInt32();
+		}
+
+		private static object _572(object value, ProtoReader source)
+		{
+			return (LocalNotificationType)source.ReadInt32();
+		}
+
+		private static object _573(object value, ProtoReader source)
+		{
+			return (GlassType)source.ReadInt32();
+		}
+
+		private static object _574(object value, ProtoReader source)
+		{
+			return (TutorialComponentType)source.ReadInt32();
+		}
 	}
 }

@@ -1,0 +1,4 @@
+namespace Belsavel.Core.AppConstants
+{
+    public class SharedConstantsMessage { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.Core.Editor
+{
+    public class SaveEditedLevelDataMessage { }
+    public class SaveWorldMessage { }
+}

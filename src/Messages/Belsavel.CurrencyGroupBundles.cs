@@ -1,0 +1,5 @@
+namespace Belsavel.CurrencyGroupBundles
+{
+    public class CurrencyGroupBundleDataMessage { }
+    public class CurrencyGroupBundleDataListMessage { }
+}

@@ -1,0 +1,6 @@
+namespace Belsavel.CurrencyShop
+{
+    public class GrantsItemForIapMessage { }
+    public class CoinPackageDictionaryMessage { }
+    public class CoinPackageMessage { }
+}

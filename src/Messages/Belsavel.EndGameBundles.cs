@@ -1,0 +1,5 @@
+namespace Belsavel.EndGameBundles
+{
+    public class EndGameBundleDictionaryMessage { }
+    public class EndGameBundleInfoMessage { }
+}

@@ -1,0 +1,6 @@
+namespace Belsavel.Energy
+{
+    public class OutOfEnergyPromotionDictionaryMessage { }
+    public class InfiniteEnergyChangeEventMessage { }
+    public class OutOfEnergyPromotionMessage { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.EntityComponentSystem
+{
+    public class EntityDictionaryMessage { }
+    public class EntityMessage { }
+}

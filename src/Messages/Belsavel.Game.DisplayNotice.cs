@@ -1,0 +1,4 @@
+namespace Belsavel.Game.DisplayNotice
+{
+    public class GrantsItemForIapNoticeMessage { }
+}

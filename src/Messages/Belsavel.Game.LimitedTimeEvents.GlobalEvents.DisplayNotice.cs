@@ -1,0 +1,5 @@
+namespace Belsavel.Game.LimitedTimeEvents.GlobalEvents.DisplayNotice
+{
+    public class GlobalEventEventEndRewardNoticeMessage { }
+    public class GlobalEventThresholdRewardNoticeMessage { }
+}

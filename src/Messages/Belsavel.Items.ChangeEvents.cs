@@ -1,0 +1,5 @@
+namespace Belsavel.Items.ChangeEvents
+{
+    public class DiscardStoredItemChangeEventMessage { }
+    public class SellItemFromStorageChangeEventMessage { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.LimitedTimeSpaces
+{
+    public class LimitedTimeSpaceListMessage { }
+    public class LimitedTimeSpaceMessage { }
+}

@@ -1,0 +1,4 @@
+namespace Belsavel.MysteryBox.ChangeEvents
+{
+    public class PlayMysteryBoxChangeEventMessage { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.MysteryBox
+{
+    public class MysteryBoxDataMessage { }
+    public class MysteryBoxUserDataMessage { }
+}

@@ -1,0 +1,8 @@
+namespace Belsavel.OrderBoard.ChangeEvents
+{
+    public class OrderBoardAddQuantityChangeEventMessage { }
+    public class OrderBoardAddSlotChangeEventMessage { }
+    public class OrderBoardCompleteOrderChangeEventMessage { }
+    public class OrderBoardCompletePartialOrderChangeEventMessage { }
+    public class OrderBoardDiscardTicketChangeEventMessage { }
+}

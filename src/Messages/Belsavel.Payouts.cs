@@ -1,0 +1,6 @@
+namespace Belsavel.Payouts
+{
+    public class PayoutPoolListMessage { }
+    public class PayoutMessage { }
+    public class PayoutPoolMessage { }
+}

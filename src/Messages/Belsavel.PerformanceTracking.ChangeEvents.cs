@@ -1,0 +1,5 @@
+namespace Belsavel.PerformanceTracking.ChangeEvents
+{
+    public class DevicePerformanceStatsChangeEventMessage { }
+    public class PerformanceTrackingChangeEventMessage { }
+}

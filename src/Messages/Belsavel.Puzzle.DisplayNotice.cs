@@ -1,0 +1,4 @@
+namespace Belsavel.Puzzle.DisplayNotice
+{
+    public class DynamicItemNoticeMessage { }
+}

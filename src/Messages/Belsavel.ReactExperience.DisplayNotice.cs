@@ -1,0 +1,4 @@
+namespace Belsavel.ReactExperience.DisplayNotice
+{
+    public class ReactExperienceRewardsNoticeMessage { }
+}

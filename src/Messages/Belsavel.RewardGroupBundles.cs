@@ -1,0 +1,6 @@
+namespace Belsavel.RewardGroupBundles
+{
+    public class RewardGroupBundleListMessage { }
+    public class RewardGroupBundleMessage { }
+    public class RewardGroupMessage { }
+}

@@ -1,0 +1,4 @@
+namespace Belsavel.Test
+{
+    public class DebugForceSDVUpdateMessage { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.UI
+{
+    public class CTAInfoMessage { }
+    public class DialogShowTimeMessage { }
+}

@@ -1,0 +1,6 @@
+namespace Belsavel.UserStat
+{
+    public class SharedUserStatDictionaryMessage { }
+    public class UserStatSubkeyDictionaryMessage { }
+    public class UpdateUserStatChangeEventMessage { }
+}

@@ -1,0 +1,5 @@
+namespace Belsavel.WorldEvent.ChangeEvents
+{
+    public class BuyWorldEventResourceChangeEventMessage { }
+    public class ReceiveWorldEventPrizeChangeEventMessage { }
+}

@@ -1,0 +1,6 @@
+namespace Belsavel.WorldEvent
+{
+    public class UserWorldEventMessage { }
+    public class WorldEventItemRewardMessage { }
+    public class WorldEventMessage { }
+}
