@@ -8,6 +8,33 @@ namespace Belsavel.Core.Protobuf
 	public sealed partial class GarnoLor : TypeModel
 	{
 		/// <summary>
+		/// Writes each non-null loot tracking entry as a length-delimited field 1, in array order.
+		/// </summary>
+		static void Write(Belsavel.Loot.UserLootTrackingListMessage message, ProtoWriter writer)
+		{
+			if (message.GetType() != typeof(Belsavel.Loot.UserLootTrackingListMessage))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Loot.UserLootTrackingListMessage), message.GetType());
+			}
+			Belsavel.Loot.UserLootTrackingMessage[] values = ((ProtobufList<Belsavel.Loot.UserLootTrackingMessage>)message).values;
+			if (values == null)
+			{
+				return;
+			}
+			foreach (Belsavel.Loot.UserLootTrackingMessage item in values)
+			{
+				if (item == null)
+				{
+					continue;
+				}
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+
+		/// <summary>
 		/// When a non-null message is passed in, it is merged into. Fields present in the stream
 		/// overwrite its arrays, and fields absent from the stream leave them as they were.
 		/// </summary>

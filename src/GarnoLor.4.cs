@@ -674,6 +674,109 @@ namespace Belsavel.Core.Protobuf {
             pb::ProtoWriter.WriteInt32(value, writer);
         }
     }
+
+    /// <summary>
+    /// Reads fields 1 to 10. A repeated string or number field keeps only its last value.
+    /// </summary>
+    private static global::Belsavel.Shop.AppleStoreTransactionMessage Read(global::Belsavel.Shop.AppleStoreTransactionMessage obj, global::ProtoBuf.ProtoReader reader) {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        global::Belsavel.Core.API.RequestMessage value = obj.RequestMessage;
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
+                        global::Belsavel.Core.API.RequestMessage newValue = GarnoLor.Read(value, reader);
+                        pb::ProtoReader.EndSubItem(token, reader);
+                        {
+                            global::Belsavel.Core.API.RequestMessage mergeValue;
+                            mergeValue = newValue;
+                            if (!((object) null == (object) mergeValue)) obj.RequestMessage = mergeValue;
+                        }
+                    }
+                    continue;
+                case 2:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value;
+                        value = reader.ReadString();
+                        if (value != null) obj.productIdentifier = value;
+                    }
+                    continue;
+                case 3:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value;
+                        value = reader.ReadString();
+                        if (value != null) obj.transactionIdentifier = value;
+                    }
+                    continue;
+                case 4:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value;
+                        value = reader.ReadString();
+                        if (value != null) obj.transactionReceipt = value;
+                    }
+                    continue;
+                case 5:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value;
+                        value = reader.ReadString();
+                        if (value != null) obj.status = value;
+                    }
+                    continue;
+                case 6:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        int value;
+                        value = reader.ReadInt32();
+                        obj.quantity = value;
+                    }
+                    continue;
+                case 7:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value;
+                        value = reader.ReadString();
+                        if (value != null) obj.localPrice = value;
+                    }
+                    continue;
+                case 8:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value;
+                        value = reader.ReadString();
+                        if (value != null) obj.currencyCode = value;
+                    }
+                    continue;
+                case 9:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        long value;
+                        value = reader.ReadInt64();
+                        obj.purchaseStartTime = value;
+                    }
+                    continue;
+                case 10:
+                    {
+                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        int value;
+                        value = reader.ReadInt32();
+                        obj.membershipId = value;
+                    }
+                    continue;
+            }
+            if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            reader.SkipField();
+        }
+        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        return obj;
+    }
   }
 }
 

@@ -10,6 +10,29 @@ namespace Belsavel.Core.Protobuf {
     {
 
         /// <summary>
+        /// Throws for derived types. Null entries are skipped, so the array read back can be
+        /// shorter.
+        /// </summary>
+        private static void Write(Belsavel.OrderBoard.OrderSlotListMessage message, ProtoBuf.ProtoWriter dest)
+        {
+            if (message.GetType() != typeof(Belsavel.OrderBoard.OrderSlotListMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.OrderBoard.OrderSlotListMessage), message.GetType());
+            Belsavel.OrderBoard.SingleOrderSlotMessage[] tmp0 = message.slots;
+            if (tmp0 != null)
+            {
+                foreach (Belsavel.OrderBoard.SingleOrderSlotMessage obj0 in tmp0)
+                {
+                    if (obj0 != null)
+                    {
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                        ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoWriter.StartSubItem(obj0, dest);
+                        Write(obj0, dest);
+                        ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Field 1 appends to any existing slots array rather than replacing it. Every other field
         /// number is skipped.
         /// </summary>
@@ -379,7 +402,7 @@ namespace Belsavel.Core.Protobuf {
                 ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                 Belsavel.Core.ChangeEvents.ChangeEventMessage tmp0 = Read(oldVal0, source);
                 ProtoBuf.ProtoReader.EndSubItem(token0, source);
-
+                if (tmp0 != null) { value.ChangeEventMessage = tmp0; }
             }
             break;
             case 2:

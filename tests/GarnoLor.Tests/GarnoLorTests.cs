@@ -7,7 +7,12 @@ using Belsavel.Core.AppConstants;
 using Belsavel.Core.ChangeEvents;
 using Belsavel.Core.Protobuf;
 using Belsavel.Game;
+using Belsavel.Core.API;
+using Belsavel.Game.ChangeEvents;
 using Belsavel.Game.Items;
+using Belsavel.Loot;
+using Belsavel.OrderBoard;
+using Belsavel.Shop;
 using ProtoBuf;
 using Xunit;
 
@@ -177,6 +182,74 @@ namespace GarnoLor.Tests
             Assert.NotNull(clone.cellChangeEventMessage);
             Assert.NotSame(message.cellChangeEventMessage, clone.cellChangeEventMessage);
             Assert.Equal((9, 2, 10, 11), (clone.itemId, clone.targetRotation, clone.targetX, clone.targetZ));
+        }
+
+        [Fact]
+        public void UserLootTrackingListRoundTripDropsNull()
+        {
+            UserLootTrackingListMessage message = new UserLootTrackingListMessage
+            {
+                values = new[] { new UserLootTrackingMessage(), null, new UserLootTrackingMessage() },
+            };
+            UserLootTrackingListMessage back = Read<UserLootTrackingListMessage>(Bytes(message));
+            Assert.Equal(2, back.values.Length);
+            Assert.All(back.values, Assert.NotNull);
+        }
+
+        [Fact]
+        public void AppleStoreTransactionRoundTrip()
+        {
+            AppleStoreTransactionMessage message = new AppleStoreTransactionMessage
+            {
+                RequestMessage = new RequestMessage(),
+                productIdentifier = "gems_100",
+                transactionIdentifier = "t-1",
+                transactionReceipt = "receipt",
+                status = "purchased",
+                quantity = 2,
+                localPrice = "0.99",
+                currencyCode = "EUR",
+                purchaseStartTime = 1700000000000L,
+                membershipId = 12,
+            };
+            AppleStoreTransactionMessage back = Read<AppleStoreTransactionMessage>(Bytes(message));
+            Assert.NotNull(back.RequestMessage);
+            Assert.Equal(
+                ("gems_100", "t-1", "receipt", "purchased", "0.99", "EUR"),
+                (back.productIdentifier, back.transactionIdentifier, back.transactionReceipt, back.status, back.localPrice, back.currencyCode));
+            Assert.Equal((2, 1700000000000L, 12), (back.quantity, back.purchaseStartTime, back.membershipId));
+        }
+
+        [Fact]
+        public void OrderSlotListRoundTripAndAppend()
+        {
+            SingleOrderSlotMessage first = new SingleOrderSlotMessage();
+            byte[] bytes = Bytes(new OrderSlotListMessage
+            {
+                slots = new[] { new SingleOrderSlotMessage(), null, new SingleOrderSlotMessage() },
+            });
+            Assert.Equal(2, Read<OrderSlotListMessage>(bytes).slots.Length);
+
+            OrderSlotListMessage existing = new OrderSlotListMessage { slots = new[] { first } };
+            OrderSlotListMessage back = Read(bytes, existing);
+            Assert.Equal(3, back.slots.Length);
+            Assert.Same(first, back.slots[0]);
+        }
+
+        [Fact]
+        public void AppBuyItemRoundTripKeepsChangeEvent()
+        {
+            AppBuyItemChangeEventMessage message = new AppBuyItemChangeEventMessage
+            {
+                ChangeEventMessage = new ChangeEventMessage(),
+                itemId = 5,
+                quantity = 6,
+                itemQuantityType = 7,
+                endGameBundleId = 8,
+            };
+            AppBuyItemChangeEventMessage back = Read<AppBuyItemChangeEventMessage>(Bytes(message));
+            Assert.NotNull(back.ChangeEventMessage);
+            Assert.Equal((5, 6, 7, 8), (back.itemId, back.quantity, back.itemQuantityType, back.endGameBundleId));
         }
     }
 }
