@@ -702,20 +702,20 @@ namespace Belsavel.Core.Protobuf
                 // has the right type is left to those helpers. The numbering stays contiguous with
                 // the cast cases above. A new key added after 574 must match the key the model
                 // gives its type, exactly like every other case.
-                case 561: return _561(value, source);
-                case 562: return _562(value, source);
-                case 563: return _563(value, source);
-                case 564: return _564(value, source);
-                case 565: return _565(value, source);
-                case 566: return _566(value, source);
-                case 567: return _567(value, source);
-                case 568: return _568(value, source);
-                case 569: return _569(value, source);
-                case 570: return _570(value, source);
-                case 571: return _571(value, source);
-                case 572: return _572(value, source);
-                case 573: return _573(value, source);
-                case 574: return _574(value, source);
+                case 561: return ReadWallOrientation(value, source);
+                case 562: return ReadBuildEnvironment(value, source);
+                case 563: return ReadErrorType(value, source);
+                case 564: return ReadItemRewardType(value, source);
+                case 565: return ReadAssetQuality(value, source);
+                case 566: return ReadDirection(value, source);
+                case 567: return ReadAnchor(value, source);
+                case 568: return ReadBonusType(value, source);
+                case 569: return ReadConveyorBeltType(value, source);
+                case 570: return ReadConveyorBeltDirection(value, source);
+                case 571: return ReadLevelType(value, source);
+                case 572: return ReadLocalNotificationType(value, source);
+                case 573: return ReadGlassType(value, source);
+                case 574: return ReadTutorialComponentType(value, source);
                 // Any key outside 0 to 574 returns null without reading from source, and that
                 // includes negative keys. The reader is left where it was. Null therefore stands
                 // for a key this model does not handle here. A caller cannot tell that result

@@ -2585,7 +2585,7 @@ namespace Belsavel.Core.Protobuf
 		/// The root enum readers: protobuf-net has read the field header already, so each reads
 		/// the number and returns the enum boxed.
 		/// </summary>
-		private static object _561(object value, ProtoReader source)
+		private static object ReadWallOrientation(object value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			if (num < 0 || num > 2)
@@ -2595,7 +2595,7 @@ namespace Belsavel.Core.Protobuf
 			return (WallOrientation)num;
 		}
 
-		private static object _562(object value, ProtoReader source)
+		private static object ReadBuildEnvironment(object value, ProtoReader source)
 		{
 			int num = source.ReadInt32();
 			if (num < 0 || num > 6)
@@ -2605,62 +2605,62 @@ namespace Belsavel.Core.Protobuf
 			return (BuildEnvironment)num;
 		}
 
-		private static object _563(object value, ProtoReader source)
+		private static object ReadErrorType(object value, ProtoReader source)
 		{
 			return (ErrorMessage.ErrorType)source.ReadInt32();
 		}
 
-		private static object _564(object value, ProtoReader source)
+		private static object ReadItemRewardType(object value, ProtoReader source)
 		{
 			return (RewardItemMessage.ItemRewardType)source.ReadInt32();
 		}
 
-		private static object _565(object value, ProtoReader source)
+		private static object ReadAssetQuality(object value, ProtoReader source)
 		{
 			return (AssetQuality)source.ReadInt32();
 		}
 
-		private static object _566(object value, ProtoReader source)
+		private static object ReadDirection(object value, ProtoReader source)
 		{
 			return (Direction)source.ReadInt32();
 		}
 
-		private static object _567(object value, ProtoReader source)
+		private static object ReadAnchor(object value, ProtoReader source)
 		{
 			return (Anchor)source.ReadInt32();
 		}
 
-		private static object _568(object value, ProtoReader source)
+		private static object ReadBonusType(object value, ProtoReader source)
 		{
 			return (BonusType)source.ReadInt32();
 		}
 
-		private static object _569(object value, ProtoReader source)
+		private static object ReadConveyorBeltType(object value, ProtoReader source)
 		{
 			return (ConveyorBeltType)source.ReadInt32();
 		}
 
-		private static object _570(object value, ProtoReader source)
+		private static object ReadConveyorBeltDirection(object value, ProtoReader source)
 		{
 			return (ConveyorBeltDirection)source.ReadInt32();
 		}
 
-		private static object _571(object value, ProtoReader source)
+		private static object ReadLevelType(object value, ProtoReader source)
 		{
 			return (LevelType)source.ReadInt32();
 		}
 
-		private static object _572(object value, ProtoReader source)
+		private static object ReadLocalNotificationType(object value, ProtoReader source)
 		{
 			return (LocalNotificationType)source.ReadInt32();
 		}
 
-		private static object _573(object value, ProtoReader source)
+		private static object ReadGlassType(object value, ProtoReader source)
 		{
 			return (GlassType)source.ReadInt32();
 		}
 
-		private static object _574(object value, ProtoReader source)
+		private static object ReadTutorialComponentType(object value, ProtoReader source)
 		{
 			return (TutorialComponentType)source.ReadInt32();
 		}
