@@ -1,5 +1,4 @@
 #pragma warning disable 1591, 0612, 3021
-using D = global::System.Diagnostics;
 using pb = global::ProtoBuf;
 namespace Belsavel.Core.Protobuf {
   public sealed partial class GarnoLor : global::ProtoBuf.Meta.TypeModel {
@@ -10,10 +9,10 @@ namespace Belsavel.Core.Protobuf {
     private static void Write(global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage obj, global::ProtoBuf.ProtoWriter writer) {
         // Exact type match rather than an "is" test. A subclass instance would be written with
         // only these two fields, so it throws instead of quietly dropping the subclass's data.
-        if(((object) obj).GetType() != typeof(global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage), ((object) obj).GetType());
+        if(obj.GetType() != typeof(global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage), obj.GetType());
         {
             global::Belsavel.Core.ChangeEvents.ChangeEventMessage value = obj.ChangeEventMessage;
-            if (!((object) null == (object) value))
+            if (value != null)
             {
                 // The nested message is length-delimited (wire type 2), so its tag byte is (1 <<
                 // 3) | 2 = 0x0A. A null ChangeEventMessage leaves the field out entirely, and the
@@ -53,38 +52,32 @@ namespace Belsavel.Core.Protobuf {
                     {
                         // The instance is created on the first field and registered with
                         // NoteObject. Every case repeats this because any field may arrive first.
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
                         global::Belsavel.Core.ChangeEvents.ChangeEventMessage value = obj.ChangeEventMessage;
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         // Passing the current value lets the nested reader merge into it rather
                         // than replace it.
                         global::Belsavel.Core.ChangeEvents.ChangeEventMessage newValue = GarnoLor.Read(value, reader);
                         pb::ProtoReader.EndSubItem(token, reader);
-                        {
-                            global::Belsavel.Core.ChangeEvents.ChangeEventMessage mergeValue;
-                            mergeValue = newValue;
-                            // A null result leaves the previous ChangeEventMessage in place.
-                            if (!((object) null == (object) mergeValue)) obj.ChangeEventMessage = mergeValue;
-                        }
+                        // A null result leaves the previous ChangeEventMessage in place.
+                        if (newValue != null) obj.ChangeEventMessage = newValue;
                     }
                     continue;
                 case 2:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
                         // If field 2 appears more than once, the last value wins.
-                        obj.experience = value;
+                        obj.experience = reader.ReadInt32();
                     }
                     continue;
             }
             // Field numbers not handled above land here and are skipped. Input carrying extra
             // fields still reads, but those values are lost.
-            if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
             reader.SkipField();
         }
         // Input with no fields still returns a new instance, never null.
-        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddExperienceChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -93,10 +86,10 @@ namespace Belsavel.Core.Protobuf {
     /// fields 2 to 5. The four numbers are always written.
     /// </summary>
     private static void Write(global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object) obj).GetType() != typeof(global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage), ((object) obj).GetType());
+        if(obj.GetType() != typeof(global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage), obj.GetType());
         {
             global::Belsavel.Core.ChangeEvents.ChangeEventMessage value = obj.ChangeEventMessage;
-            if (!((object) null == (object) value))
+            if (value != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 pb::SubItemToken token = pb::ProtoWriter.StartSubItem(value, writer);
@@ -128,13 +121,13 @@ namespace Belsavel.Core.Protobuf {
             switch (value)
             {
                 case (global::Belsavel.CellBoard.WallOrientation)0:
-                    pb::ProtoWriter.WriteInt32((int) 0, writer);
+                    pb::ProtoWriter.WriteInt32(0, writer);
                     break;
                 case (global::Belsavel.CellBoard.WallOrientation)1:
-                    pb::ProtoWriter.WriteInt32((int) 1, writer);
+                    pb::ProtoWriter.WriteInt32(1, writer);
                     break;
                 case (global::Belsavel.CellBoard.WallOrientation)2:
-                    pb::ProtoWriter.WriteInt32((int) 2, writer);
+                    pb::ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
                     pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -150,7 +143,7 @@ namespace Belsavel.Core.Protobuf {
     private static global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage Read(global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage obj, global::ProtoBuf.ProtoReader reader) {
         // Holds the decoded orientation across loop passes. The default branch throws, so the
         // assignment after the switch never stores a stale value.
-        global::Belsavel.CellBoard.WallOrientation GetValue = default(global::Belsavel.CellBoard.WallOrientation);
+        global::Belsavel.CellBoard.WallOrientation orientation = default(global::Belsavel.CellBoard.WallOrientation);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -158,72 +151,61 @@ namespace Belsavel.Core.Protobuf {
             {
                 case 1:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
                         global::Belsavel.Core.ChangeEvents.ChangeEventMessage value = obj.ChangeEventMessage;
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         global::Belsavel.Core.ChangeEvents.ChangeEventMessage newValue = GarnoLor.Read(value, reader);
                         pb::ProtoReader.EndSubItem(token, reader);
-                        {
-                            global::Belsavel.Core.ChangeEvents.ChangeEventMessage mergeValue;
-                            mergeValue = newValue;
-                            if (!((object) null == (object) mergeValue)) obj.ChangeEventMessage = mergeValue;
-                        }
+                        if (newValue != null) obj.ChangeEventMessage = newValue;
                     }
                     continue;
                 case 2:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
-                        obj.x = value;
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.x = reader.ReadInt32();
                     }
                     continue;
                 case 3:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
-                        obj.z = value;
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.z = reader.ReadInt32();
                     }
                     continue;
                 case 4:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
-                        obj.itemId = value;
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.itemId = reader.ReadInt32();
                     }
                     continue;
                 case 5:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int num2;
-                        num2 = reader.ReadInt32();
+                        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        int num2 = reader.ReadInt32();
                         // Mirrors the writer's switch. An out-of-range number in the input throws
                         // rather than yielding an undefined enum value.
                         switch (num2)
                         {
                             case 0:
-                                GetValue = (global::Belsavel.CellBoard.WallOrientation)0;
+                                orientation = (global::Belsavel.CellBoard.WallOrientation)0;
                                 break;
                             case 1:
-                                GetValue = (global::Belsavel.CellBoard.WallOrientation)1;
+                                orientation = (global::Belsavel.CellBoard.WallOrientation)1;
                                 break;
                             case 2:
-                                GetValue = (global::Belsavel.CellBoard.WallOrientation)2;
+                                orientation = (global::Belsavel.CellBoard.WallOrientation)2;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Belsavel.CellBoard.WallOrientation), num2);
                                 break;
                         }
-                        obj.orientation = GetValue;
+                        obj.orientation = orientation;
                     }
                     continue;
             }
-            if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
             reader.SkipField();
         }
-        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::Belsavel.Core.ChangeEvents.AddWallDecoChangeEventMessage(); pb::ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -233,10 +215,10 @@ namespace Belsavel.Core.Protobuf {
     /// written.
     /// </summary>
     private static void Write(global::Belsavel.Shop.AmazonMarketTransactionMessage obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object) obj).GetType() != typeof(global::Belsavel.Shop.AmazonMarketTransactionMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Shop.AmazonMarketTransactionMessage), ((object) obj).GetType());
+        if(obj.GetType() != typeof(global::Belsavel.Shop.AmazonMarketTransactionMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Shop.AmazonMarketTransactionMessage), obj.GetType());
         {
             global::Belsavel.Core.API.RequestMessage value = obj.RequestMessage;
-            if (!((object) null == (object) value))
+            if (value != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 pb::SubItemToken token = pb::ProtoWriter.StartSubItem(value, writer);
@@ -295,66 +277,55 @@ namespace Belsavel.Core.Protobuf {
             {
                 case 1:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
                         global::Belsavel.Core.API.RequestMessage value = obj.RequestMessage;
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         // Merges into any RequestMessage already on obj rather than starting
                         // fresh.
                         global::Belsavel.Core.API.RequestMessage newValue = GarnoLor.Read(value, reader);
                         pb::ProtoReader.EndSubItem(token, reader);
-                        {
-                            global::Belsavel.Core.API.RequestMessage mergeValue;
-                            mergeValue = newValue;
-                            if (!((object) null == (object) mergeValue)) obj.RequestMessage = mergeValue;
-                        }
+                        if (newValue != null) obj.RequestMessage = newValue;
                     }
                     continue;
                 case 2:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         // The null check means a string field is never overwritten with null.
                         if (value != null) obj.userId = value;
                     }
                     continue;
                 case 3:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.token = value;
                     }
                     continue;
                 case 4:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.sku = value;
                     }
                     continue;
                 case 5:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        long value;
-                        value = reader.ReadInt64();
-                        obj.purchaseStartTime = value;
+                        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.purchaseStartTime = reader.ReadInt64();
                     }
                     continue;
                 case 6:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
-                        obj.membershipId = value;
+                        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.membershipId = reader.ReadInt32();
                     }
                     continue;
             }
-            if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
             reader.SkipField();
         }
-        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::Belsavel.Shop.AmazonMarketTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -363,10 +334,10 @@ namespace Belsavel.Core.Protobuf {
     /// backgroundImageUrl as fields 2 and 3. This message has no always-written numeric field.
     /// </summary>
     private static void Write(global::Belsavel.DisplayNotice.AnnouncementNoticeMessage obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object) obj).GetType() != typeof(global::Belsavel.DisplayNotice.AnnouncementNoticeMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.DisplayNotice.AnnouncementNoticeMessage), ((object) obj).GetType());
+        if(obj.GetType() != typeof(global::Belsavel.DisplayNotice.AnnouncementNoticeMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.DisplayNotice.AnnouncementNoticeMessage), obj.GetType());
         {
             global::Belsavel.DisplayNotice.DisplayNoticeMessage value = obj.displayNotice;
-            if (!((object) null == (object) value))
+            if (value != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 pb::SubItemToken token = pb::ProtoWriter.StartSubItem(value, writer);
@@ -404,40 +375,34 @@ namespace Belsavel.Core.Protobuf {
             {
                 case 1:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        if (obj == null) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
                         global::Belsavel.DisplayNotice.DisplayNoticeMessage value = obj.displayNotice;
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         // Merges into any displayNotice already on obj.
                         global::Belsavel.DisplayNotice.DisplayNoticeMessage newValue = GarnoLor.Read(value, reader);
                         pb::ProtoReader.EndSubItem(token, reader);
-                        {
-                            global::Belsavel.DisplayNotice.DisplayNoticeMessage mergeValue;
-                            mergeValue = newValue;
-                            if (!((object) null == (object) mergeValue)) obj.displayNotice = mergeValue;
-                        }
+                        if (newValue != null) obj.displayNotice = newValue;
                     }
                     continue;
                 case 2:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.text = value;
                     }
                     continue;
                 case 3:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.backgroundImageUrl = value;
                     }
                     continue;
             }
-            if ((object) null == (object) obj) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
             reader.SkipField();
         }
-        if ((object) null == (object) obj) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::Belsavel.DisplayNotice.AnnouncementNoticeMessage(); pb::ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
@@ -446,7 +411,7 @@ namespace Belsavel.Core.Protobuf {
     /// 7 and 8.
     /// </summary>
     private static void Write(global::Belsavel.Core.Initialization.AppConfigFieldsMessage obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object) obj).GetType() != typeof(global::Belsavel.Core.Initialization.AppConfigFieldsMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Core.Initialization.AppConfigFieldsMessage), ((object) obj).GetType());
+        if(obj.GetType() != typeof(global::Belsavel.Core.Initialization.AppConfigFieldsMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Core.Initialization.AppConfigFieldsMessage), obj.GetType());
         {
             global::Belsavel.Core.Initialization.BuildEnvironment value = obj.environment;
             pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -455,25 +420,25 @@ namespace Belsavel.Core.Protobuf {
             switch (value)
             {
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)0:
-                    pb::ProtoWriter.WriteInt32((int) 0, writer);
+                    pb::ProtoWriter.WriteInt32(0, writer);
                     break;
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)1:
-                    pb::ProtoWriter.WriteInt32((int) 1, writer);
+                    pb::ProtoWriter.WriteInt32(1, writer);
                     break;
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)2:
-                    pb::ProtoWriter.WriteInt32((int) 2, writer);
+                    pb::ProtoWriter.WriteInt32(2, writer);
                     break;
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)3:
-                    pb::ProtoWriter.WriteInt32((int) 3, writer);
+                    pb::ProtoWriter.WriteInt32(3, writer);
                     break;
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)4:
-                    pb::ProtoWriter.WriteInt32((int) 4, writer);
+                    pb::ProtoWriter.WriteInt32(4, writer);
                     break;
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)5:
-                    pb::ProtoWriter.WriteInt32((int) 5, writer);
+                    pb::ProtoWriter.WriteInt32(5, writer);
                     break;
                 case (global::Belsavel.Core.Initialization.BuildEnvironment)6:
-                    pb::ProtoWriter.WriteInt32((int) 6, writer);
+                    pb::ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
                     pb::ProtoWriter.ThrowEnumException(writer, value);
@@ -514,7 +479,7 @@ namespace Belsavel.Core.Protobuf {
     private static global::Belsavel.Core.Initialization.AppConfigFieldsMessage Read(global::Belsavel.Core.Initialization.AppConfigFieldsMessage obj, global::ProtoBuf.ProtoReader reader) {
         // Declared outside the loop. It is assigned only on a matching case, because the default
         // branch throws first.
-        global::Belsavel.Core.Initialization.BuildEnvironment GetValue = default(global::Belsavel.Core.Initialization.BuildEnvironment);
+        global::Belsavel.Core.Initialization.BuildEnvironment environment = default(global::Belsavel.Core.Initialization.BuildEnvironment);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -522,70 +487,66 @@ namespace Belsavel.Core.Protobuf {
             {
                 case 1:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int num2;
-                        num2 = reader.ReadInt32();
+                        if (obj == null) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        int num2 = reader.ReadInt32();
                         // Same accepted range as the writer: 0 to 6. Any other number throws while
                         // reading.
                         switch (num2)
                         {
                             case 0:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)0;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)0;
                                 break;
                             case 1:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)1;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)1;
                                 break;
                             case 2:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)2;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)2;
                                 break;
                             case 3:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)3;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)3;
                                 break;
                             case 4:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)4;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)4;
                                 break;
                             case 5:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)5;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)5;
                                 break;
                             case 6:
-                                GetValue = (global::Belsavel.Core.Initialization.BuildEnvironment)6;
+                                environment = (global::Belsavel.Core.Initialization.BuildEnvironment)6;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Belsavel.Core.Initialization.BuildEnvironment), num2);
                                 break;
                         }
-                        obj.environment = GetValue;
+                        obj.environment = environment;
                     }
                     continue;
                 case 6:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.customDeviceIdentifier = value;
                     }
                     continue;
                 case 7:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.customConnectUrl = value;
                     }
                     continue;
                 case 8:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.customContentUrl = value;
                     }
                     continue;
             }
-            if ((object) null == (object) obj) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
             reader.SkipField();
         }
-        if ((object) null == (object) obj) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::Belsavel.Core.Initialization.AppConfigFieldsMessage(); pb::ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
     /// <summary>
@@ -593,10 +554,10 @@ namespace Belsavel.Core.Protobuf {
     /// are left out when null. quantity, purchaseStartTime and membershipId are always written.
     /// </summary>
     private static void Write(global::Belsavel.Shop.AppleStoreTransactionMessage obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object) obj).GetType() != typeof(global::Belsavel.Shop.AppleStoreTransactionMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Shop.AppleStoreTransactionMessage), ((object) obj).GetType());
+        if(obj.GetType() != typeof(global::Belsavel.Shop.AppleStoreTransactionMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belsavel.Shop.AppleStoreTransactionMessage), obj.GetType());
         {
             global::Belsavel.Core.API.RequestMessage value = obj.RequestMessage;
-            if (!((object) null == (object) value))
+            if (value != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 pb::SubItemToken token = pb::ProtoWriter.StartSubItem(value, writer);
@@ -686,95 +647,79 @@ namespace Belsavel.Core.Protobuf {
             {
                 case 1:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
                         global::Belsavel.Core.API.RequestMessage value = obj.RequestMessage;
                         pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         global::Belsavel.Core.API.RequestMessage newValue = GarnoLor.Read(value, reader);
                         pb::ProtoReader.EndSubItem(token, reader);
-                        {
-                            global::Belsavel.Core.API.RequestMessage mergeValue;
-                            mergeValue = newValue;
-                            if (!((object) null == (object) mergeValue)) obj.RequestMessage = mergeValue;
-                        }
+                        if (newValue != null) obj.RequestMessage = newValue;
                     }
                     continue;
                 case 2:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.productIdentifier = value;
                     }
                     continue;
                 case 3:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.transactionIdentifier = value;
                     }
                     continue;
                 case 4:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.transactionReceipt = value;
                     }
                     continue;
                 case 5:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.status = value;
                     }
                     continue;
                 case 6:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
-                        obj.quantity = value;
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.quantity = reader.ReadInt32();
                     }
                     continue;
                 case 7:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.localPrice = value;
                     }
                     continue;
                 case 8:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        string value;
-                        value = reader.ReadString();
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        string value = reader.ReadString();
                         if (value != null) obj.currencyCode = value;
                     }
                     continue;
                 case 9:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        long value;
-                        value = reader.ReadInt64();
-                        obj.purchaseStartTime = value;
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.purchaseStartTime = reader.ReadInt64();
                     }
                     continue;
                 case 10:
                     {
-                        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
-                        int value;
-                        value = reader.ReadInt32();
-                        obj.membershipId = value;
+                        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+                        obj.membershipId = reader.ReadInt32();
                     }
                     continue;
             }
-            if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
             reader.SkipField();
         }
-        if ((object) null == (object) obj) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
+        if (obj == null) { obj = new global::Belsavel.Shop.AppleStoreTransactionMessage(); pb::ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
   }
