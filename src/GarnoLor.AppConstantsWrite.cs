@@ -15,8 +15,8 @@ namespace Belsavel.Core.Protobuf
         private static void Write(AppConstantsMessage obj, ProtoWriter writer) {
             // Only the exact type is accepted. A subclass would carry members this writer never
             // emits, so it is rejected instead of being written without them.
-            if(((object)obj).GetType() != typeof (AppConstantsMessage)){
-                ThrowUnexpectedSubtype(typeof (AppConstantsMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof (AppConstantsMessage)){
+                ThrowUnexpectedSubtype(typeof (AppConstantsMessage), obj.GetType());
             }
             {
                 // Each field sits in its own block so that the local names val, vals and token can

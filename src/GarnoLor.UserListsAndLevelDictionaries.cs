@@ -16,7 +16,7 @@ namespace Belsavel.Core.Protobuf
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Loot.UserLootTrackingListMessage), message.GetType());
 			}
-			Belsavel.Loot.UserLootTrackingMessage[] values = ((ProtobufList<Belsavel.Loot.UserLootTrackingMessage>)message).values;
+			Belsavel.Loot.UserLootTrackingMessage[] values = message.values;
 			if (values == null)
 			{
 				return;
@@ -47,11 +47,10 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Loot.UserLootTrackingListMessage created = new Belsavel.Loot.UserLootTrackingListMessage();
 						// The new instance is registered with the reader before any sub-item is
 						// read, so nested reads run against an already-noted root object.
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Loot.UserLootTrackingListMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Loot.UserLootTrackingMessage[] values;
 					List<Belsavel.Loot.UserLootTrackingMessage> field = new List<Belsavel.Loot.UserLootTrackingMessage>();
@@ -73,7 +72,7 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(values, 0);
 					if (values != null)
 					{
-						((ProtobufList<Belsavel.Loot.UserLootTrackingMessage>)message).values = values;
+						message.values = values;
 					}
 				}
 				else
@@ -82,9 +81,8 @@ namespace Belsavel.Core.Protobuf
 					// payload holding only unknown fields still yields a message.
 					if (message == null)
 					{
-						Belsavel.Loot.UserLootTrackingListMessage created = new Belsavel.Loot.UserLootTrackingListMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Loot.UserLootTrackingListMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					reader.SkipField();
 				}
@@ -93,9 +91,8 @@ namespace Belsavel.Core.Protobuf
 			// never returns null.
 			if (message == null)
 			{
-				Belsavel.Loot.UserLootTrackingListMessage created = new Belsavel.Loot.UserLootTrackingListMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Loot.UserLootTrackingListMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
@@ -111,7 +108,7 @@ namespace Belsavel.Core.Protobuf
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Membership.UserMembershipListMessage), message.GetType());
 			}
-			Belsavel.Membership.UserMembershipMessage[] values = ((ProtobufList<Belsavel.Membership.UserMembershipMessage>)message).values;
+			Belsavel.Membership.UserMembershipMessage[] values = message.values;
 			// A null array writes nothing, the same as an empty one. The reader then never sees
 			// field 1 and leaves values untouched.
 			if (values == null)
@@ -144,9 +141,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Membership.UserMembershipListMessage created = new Belsavel.Membership.UserMembershipListMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Membership.UserMembershipListMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Membership.UserMembershipMessage[] values;
 					List<Belsavel.Membership.UserMembershipMessage> field = new List<Belsavel.Membership.UserMembershipMessage>();
@@ -163,25 +159,23 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(values, 0);
 					if (values != null)
 					{
-						((ProtobufList<Belsavel.Membership.UserMembershipMessage>)message).values = values;
+						message.values = values;
 					}
 				}
 				else
 				{
 					if (message == null)
 					{
-						Belsavel.Membership.UserMembershipListMessage created = new Belsavel.Membership.UserMembershipListMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Membership.UserMembershipListMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					reader.SkipField();
 				}
 			}
 			if (message == null)
 			{
-				Belsavel.Membership.UserMembershipListMessage created = new Belsavel.Membership.UserMembershipListMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Membership.UserMembershipListMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
@@ -194,14 +188,14 @@ namespace Belsavel.Core.Protobuf
 		/// </summary>
 		static void Write(Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage message, ProtoWriter writer)
 		{
-			((ProtobufDictionary<string, int>)message).BeforeProtbufSerialize();
+			message.BeforeProtbufSerialize();
 			// This check runs after BeforeProtbufSerialize. A subtype instance has its hook run
 			// and is then rejected.
 			if (message.GetType() != typeof(Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage))
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage), message.GetType());
 			}
-			string[] keys = ((ProtobufDictionary<string, int>)message).keys;
+			string[] keys = message.keys;
 			if (keys != null)
 			{
 				foreach (string key in keys)
@@ -216,7 +210,7 @@ namespace Belsavel.Core.Protobuf
 			}
 			// Values are written even when keys is null, so the counts of field 1 and field 2 on
 			// the wire are independent.
-			int[] values = ((ProtobufDictionary<string, int>)message).values;
+			int[] values = message.values;
 			if (values == null)
 			{
 				return;
@@ -243,9 +237,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage created = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					string[] keys;
 					List<string> field = new List<string>();
@@ -259,7 +252,7 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(keys, 0);
 					if (keys != null)
 					{
-						((ProtobufDictionary<string, int>)message).keys = keys;
+						message.keys = keys;
 					}
 				}
 				else
@@ -270,18 +263,16 @@ namespace Belsavel.Core.Protobuf
 					{
 						if (message == null)
 						{
-							Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage created = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
-							ProtoReader.NoteObject(created, reader);
-							message = created;
+							message = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
+							ProtoReader.NoteObject(message, reader);
 						}
 						reader.SkipField();
 						continue;
 					}
 					if (message == null)
 					{
-						Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage created = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					int[] values;
 					List<int> field2 = new List<int>();
@@ -313,7 +304,7 @@ namespace Belsavel.Core.Protobuf
 					field2.CopyTo(values, 0);
 					if (values != null)
 					{
-						((ProtobufDictionary<string, int>)message).values = values;
+						message.values = values;
 					}
 				}
 			}
@@ -322,11 +313,10 @@ namespace Belsavel.Core.Protobuf
 			// started with.
 			if (message == null)
 			{
-				Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage created = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Game.AppLevelDataEndGameBundleCriterionMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
-			((ProtobufDictionary<string, int>)message).AfterProtobufDeserialize();
+			message.AfterProtobufDeserialize();
 			return message;
 		}
 
@@ -336,12 +326,12 @@ namespace Belsavel.Core.Protobuf
 		/// </summary>
 		static void Write(Belsavel.Game.AppLevelDataEndGameBundlesMessage message, ProtoWriter writer)
 		{
-			((ProtobufDictionary<int, Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>)message).BeforeProtbufSerialize();
+			message.BeforeProtbufSerialize();
 			if (message.GetType() != typeof(Belsavel.Game.AppLevelDataEndGameBundlesMessage))
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Game.AppLevelDataEndGameBundlesMessage), message.GetType());
 			}
-			int[] keys = ((ProtobufDictionary<int, Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>)message).keys;
+			int[] keys = message.keys;
 			if (keys != null)
 			{
 				foreach (int key in keys)
@@ -350,7 +340,7 @@ namespace Belsavel.Core.Protobuf
 					ProtoWriter.WriteInt32(key, writer);
 				}
 			}
-			Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage[] values = ((ProtobufDictionary<int, Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>)message).values;
+			Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage[] values = message.values;
 			if (values == null)
 			{
 				return;
@@ -381,9 +371,8 @@ namespace Belsavel.Core.Protobuf
 					{
 						if (message == null)
 						{
-							Belsavel.Game.AppLevelDataEndGameBundlesMessage created = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
-							ProtoReader.NoteObject(created, reader);
-							message = created;
+							message = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
+							ProtoReader.NoteObject(message, reader);
 						}
 						Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage[] values;
 						List<Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage> field2 = new List<Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>();
@@ -400,16 +389,15 @@ namespace Belsavel.Core.Protobuf
 						field2.CopyTo(values, 0);
 						if (values != null)
 						{
-							((ProtobufDictionary<int, Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>)message).values = values;
+							message.values = values;
 						}
 					}
 					else
 					{
 						if (message == null)
 						{
-							Belsavel.Game.AppLevelDataEndGameBundlesMessage created = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
-							ProtoReader.NoteObject(created, reader);
-							message = created;
+							message = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
+							ProtoReader.NoteObject(message, reader);
 						}
 						reader.SkipField();
 					}
@@ -418,9 +406,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Game.AppLevelDataEndGameBundlesMessage created = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					int[] keys;
 					List<int> field = new List<int>();
@@ -448,17 +435,16 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(keys, 0);
 					if (keys != null)
 					{
-						((ProtobufDictionary<int, Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>)message).keys = keys;
+						message.keys = keys;
 					}
 				}
 			}
 			if (message == null)
 			{
-				Belsavel.Game.AppLevelDataEndGameBundlesMessage created = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Game.AppLevelDataEndGameBundlesMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
-			((ProtobufDictionary<int, Belsavel.Game.AppLevelDataEndGameBundleCriteriaMessage>)message).AfterProtobufDeserialize();
+			message.AfterProtobufDeserialize();
 			return message;
 		}
 
@@ -468,12 +454,12 @@ namespace Belsavel.Core.Protobuf
 		/// </summary>
 		static void Write(Belsavel.Game.GlassDescriptorToIntDictionaryMessage message, ProtoWriter writer)
 		{
-			((ProtobufDictionary<Belsavel.Game.GlassDescriptorMessage, int>)message).BeforeProtbufSerialize();
+			message.BeforeProtbufSerialize();
 			if (message.GetType() != typeof(Belsavel.Game.GlassDescriptorToIntDictionaryMessage))
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Game.GlassDescriptorToIntDictionaryMessage), message.GetType());
 			}
-			Belsavel.Game.GlassDescriptorMessage[] keys = ((ProtobufDictionary<Belsavel.Game.GlassDescriptorMessage, int>)message).keys;
+			Belsavel.Game.GlassDescriptorMessage[] keys = message.keys;
 			if (keys != null)
 			{
 				foreach (Belsavel.Game.GlassDescriptorMessage key in keys)
@@ -488,7 +474,7 @@ namespace Belsavel.Core.Protobuf
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			int[] values = ((ProtobufDictionary<Belsavel.Game.GlassDescriptorMessage, int>)message).values;
+			int[] values = message.values;
 			if (values == null)
 			{
 				return;
@@ -513,9 +499,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Game.GlassDescriptorToIntDictionaryMessage created = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Game.GlassDescriptorMessage[] keys;
 					List<Belsavel.Game.GlassDescriptorMessage> field = new List<Belsavel.Game.GlassDescriptorMessage>();
@@ -532,7 +517,7 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(keys, 0);
 					if (keys != null)
 					{
-						((ProtobufDictionary<Belsavel.Game.GlassDescriptorMessage, int>)message).keys = keys;
+						message.keys = keys;
 					}
 				}
 				else
@@ -541,18 +526,16 @@ namespace Belsavel.Core.Protobuf
 					{
 						if (message == null)
 						{
-							Belsavel.Game.GlassDescriptorToIntDictionaryMessage created = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
-							ProtoReader.NoteObject(created, reader);
-							message = created;
+							message = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
+							ProtoReader.NoteObject(message, reader);
 						}
 						reader.SkipField();
 						continue;
 					}
 					if (message == null)
 					{
-						Belsavel.Game.GlassDescriptorToIntDictionaryMessage created = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					int[] values;
 					List<int> field2 = new List<int>();
@@ -578,17 +561,16 @@ namespace Belsavel.Core.Protobuf
 					field2.CopyTo(values, 0);
 					if (values != null)
 					{
-						((ProtobufDictionary<Belsavel.Game.GlassDescriptorMessage, int>)message).values = values;
+						message.values = values;
 					}
 				}
 			}
 			if (message == null)
 			{
-				Belsavel.Game.GlassDescriptorToIntDictionaryMessage created = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Game.GlassDescriptorToIntDictionaryMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
-			((ProtobufDictionary<Belsavel.Game.GlassDescriptorMessage, int>)message).AfterProtobufDeserialize();
+			message.AfterProtobufDeserialize();
 			return message;
 		}
 
@@ -603,7 +585,7 @@ namespace Belsavel.Core.Protobuf
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Game.RecipeAmountToIntDictionaryMessage), message.GetType());
 			}
-			Belsavel.Game.RecipeAmountMessage[] keys = ((ProtobufDictionary<Belsavel.Game.RecipeAmountMessage, int>)message).keys;
+			Belsavel.Game.RecipeAmountMessage[] keys = message.keys;
 			if (keys != null)
 			{
 				foreach (Belsavel.Game.RecipeAmountMessage key in keys)
@@ -618,7 +600,7 @@ namespace Belsavel.Core.Protobuf
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			int[] values = ((ProtobufDictionary<Belsavel.Game.RecipeAmountMessage, int>)message).values;
+			int[] values = message.values;
 			if (values == null)
 			{
 				return;
@@ -643,9 +625,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Game.RecipeAmountToIntDictionaryMessage created = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Game.RecipeAmountMessage[] keys;
 					List<Belsavel.Game.RecipeAmountMessage> field = new List<Belsavel.Game.RecipeAmountMessage>();
@@ -662,7 +643,7 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(keys, 0);
 					if (keys != null)
 					{
-						((ProtobufDictionary<Belsavel.Game.RecipeAmountMessage, int>)message).keys = keys;
+						message.keys = keys;
 					}
 				}
 				else
@@ -671,18 +652,16 @@ namespace Belsavel.Core.Protobuf
 					{
 						if (message == null)
 						{
-							Belsavel.Game.RecipeAmountToIntDictionaryMessage created = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
-							ProtoReader.NoteObject(created, reader);
-							message = created;
+							message = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
+							ProtoReader.NoteObject(message, reader);
 						}
 						reader.SkipField();
 						continue;
 					}
 					if (message == null)
 					{
-						Belsavel.Game.RecipeAmountToIntDictionaryMessage created = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					int[] values;
 					List<int> field2 = new List<int>();
@@ -708,15 +687,14 @@ namespace Belsavel.Core.Protobuf
 					field2.CopyTo(values, 0);
 					if (values != null)
 					{
-						((ProtobufDictionary<Belsavel.Game.RecipeAmountMessage, int>)message).values = values;
+						message.values = values;
 					}
 				}
 			}
 			if (message == null)
 			{
-				Belsavel.Game.RecipeAmountToIntDictionaryMessage created = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Game.RecipeAmountToIntDictionaryMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
 			message.AfterProtobufDeserialize();
 			return message;
@@ -728,12 +706,12 @@ namespace Belsavel.Core.Protobuf
 		/// </summary>
 		static void Write(Belsavel.Game.TileAttributeDictionaryMessage message, ProtoWriter writer)
 		{
-			((ProtobufDictionary<Belsavel.Game.AppTileMessage, Belsavel.Game.TileAttributeMessage>)message).BeforeProtbufSerialize();
+			message.BeforeProtbufSerialize();
 			if (message.GetType() != typeof(Belsavel.Game.TileAttributeDictionaryMessage))
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Game.TileAttributeDictionaryMessage), message.GetType());
 			}
-			Belsavel.Game.AppTileMessage[] keys = ((ProtobufDictionary<Belsavel.Game.AppTileMessage, Belsavel.Game.TileAttributeMessage>)message).keys;
+			Belsavel.Game.AppTileMessage[] keys = message.keys;
 			if (keys != null)
 			{
 				foreach (Belsavel.Game.AppTileMessage key in keys)
@@ -748,7 +726,7 @@ namespace Belsavel.Core.Protobuf
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			Belsavel.Game.TileAttributeMessage[] values = ((ProtobufDictionary<Belsavel.Game.AppTileMessage, Belsavel.Game.TileAttributeMessage>)message).values;
+			Belsavel.Game.TileAttributeMessage[] values = message.values;
 			if (values == null)
 			{
 				return;
@@ -779,9 +757,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						Belsavel.Game.TileAttributeDictionaryMessage created = new Belsavel.Game.TileAttributeDictionaryMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.TileAttributeDictionaryMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Game.AppTileMessage[] keys;
 					List<Belsavel.Game.AppTileMessage> field = new List<Belsavel.Game.AppTileMessage>();
@@ -798,7 +775,7 @@ namespace Belsavel.Core.Protobuf
 					field.CopyTo(keys, 0);
 					if (keys != null)
 					{
-						((ProtobufDictionary<Belsavel.Game.AppTileMessage, Belsavel.Game.TileAttributeMessage>)message).keys = keys;
+						message.keys = keys;
 					}
 				}
 				else
@@ -807,18 +784,16 @@ namespace Belsavel.Core.Protobuf
 					{
 						if (message == null)
 						{
-							Belsavel.Game.TileAttributeDictionaryMessage created = new Belsavel.Game.TileAttributeDictionaryMessage();
-							ProtoReader.NoteObject(created, reader);
-							message = created;
+							message = new Belsavel.Game.TileAttributeDictionaryMessage();
+							ProtoReader.NoteObject(message, reader);
 						}
 						reader.SkipField();
 						continue;
 					}
 					if (message == null)
 					{
-						Belsavel.Game.TileAttributeDictionaryMessage created = new Belsavel.Game.TileAttributeDictionaryMessage();
-						ProtoReader.NoteObject(created, reader);
-						message = created;
+						message = new Belsavel.Game.TileAttributeDictionaryMessage();
+						ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Game.TileAttributeMessage[] values;
 					List<Belsavel.Game.TileAttributeMessage> field2 = new List<Belsavel.Game.TileAttributeMessage>();
@@ -835,17 +810,16 @@ namespace Belsavel.Core.Protobuf
 					field2.CopyTo(values, 0);
 					if (values != null)
 					{
-						((ProtobufDictionary<Belsavel.Game.AppTileMessage, Belsavel.Game.TileAttributeMessage>)message).values = values;
+						message.values = values;
 					}
 				}
 			}
 			if (message == null)
 			{
-				Belsavel.Game.TileAttributeDictionaryMessage created = new Belsavel.Game.TileAttributeDictionaryMessage();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
+				message = new Belsavel.Game.TileAttributeDictionaryMessage();
+				ProtoReader.NoteObject(message, reader);
 			}
-			((ProtobufDictionary<Belsavel.Game.AppTileMessage, Belsavel.Game.TileAttributeMessage>)message).AfterProtobufDeserialize();
+			message.AfterProtobufDeserialize();
 			return message;
 		}
 	}
