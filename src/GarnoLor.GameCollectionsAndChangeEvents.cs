@@ -31,10 +31,9 @@ namespace Belsavel.Core.Protobuf
 			int[] keys = message.keys;
 			if (keys != null)
 			{
-				int[] array = keys;
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < keys.Length; i++)
 				{
-					int num = array[i];
+					int num = keys[i];
 					// An int32 is a plain varint. For example, 300 takes two bytes, while a
 					// negative key such as -1 is sign-extended and takes ten.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -44,10 +43,9 @@ namespace Belsavel.Core.Protobuf
 			Belsavel.Game.TutorialMessage[] values = message.values;
 			if (values != null)
 			{
-				Belsavel.Game.TutorialMessage[] array2 = values;
-				for (int j = 0; j < array2.Length; j++)
+				for (int j = 0; j < values.Length; j++)
 				{
-					Belsavel.Game.TutorialMessage tutorialMessage = array2[j];
+					Belsavel.Game.TutorialMessage tutorialMessage = values[j];
 					// Null entries are skipped. The number of values written can therefore be
 					// lower than values.Length, and lower than the number of keys written for
 					// field 1.
@@ -83,9 +81,8 @@ namespace Belsavel.Core.Protobuf
 					// with the reader's reference tracking before any of its contents are read.
 					if (message == null)
 					{
-						object obj = new Belsavel.Game.TutorialDictionaryMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						message = (Belsavel.Game.TutorialDictionaryMessage)obj;
+						message = new Belsavel.Game.TutorialDictionaryMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					List<int> list = new List<int>();
 					// A String wire type here means one length-prefixed block of packed varints.
@@ -115,50 +112,45 @@ namespace Belsavel.Core.Protobuf
 					// Write always emits them as one contiguous run.
 					int[] array = new int[list.Count];
 					list.CopyTo(array, 0);
-					int[] array2 = array;
-					if (array2 != null)
+					if (array != null)
 					{
-						message.keys = array2;
+						message.keys = array;
 					}
 					continue;
 				}
 				case 2:
 					if (message == null)
 					{
-						object obj2 = new Belsavel.Game.TutorialDictionaryMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-						message = (Belsavel.Game.TutorialDictionaryMessage)obj2;
+						message = new Belsavel.Game.TutorialDictionaryMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					{
 						List<Belsavel.Game.TutorialMessage> list2 = new List<Belsavel.Game.TutorialMessage>();
 						int fieldNumber3 = reader.FieldNumber;
 						do
 						{
-							List<Belsavel.Game.TutorialMessage> list3 = list2;
 							global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// Each element is read into a fresh instance and never merged into an
 							// existing one.
 							Belsavel.Game.TutorialMessage item = Read((Belsavel.Game.TutorialMessage)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-							list3.Add(item);
+							list2.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber3));
 						// As with keys, a run of field 2 replaces values wholesale.
 						Belsavel.Game.TutorialMessage[] array3 = new Belsavel.Game.TutorialMessage[list2.Count];
 						list2.CopyTo(array3, 0);
-						Belsavel.Game.TutorialMessage[] array4 = array3;
-						if (array4 != null)
+						if (array3 != null)
 						{
-							message.values = array4;
+							message.values = array3;
 						}
 						continue;
 					}
 				}
 				if (message == null)
 				{
-					object obj3 = new Belsavel.Game.TutorialDictionaryMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-					message = (Belsavel.Game.TutorialDictionaryMessage)obj3;
+					message = new Belsavel.Game.TutorialDictionaryMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				// Unknown fields are skipped, but the instance is still created first, so a
 				// payload with only unknown fields yields a non-null message.
@@ -168,9 +160,8 @@ namespace Belsavel.Core.Protobuf
 			// caller always gets a non-null message back.
 			if (message == null)
 			{
-				object obj4 = new Belsavel.Game.TutorialDictionaryMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-				message = (Belsavel.Game.TutorialDictionaryMessage)obj4;
+				message = new Belsavel.Game.TutorialDictionaryMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			// This hook runs after every field has been assigned. It also runs for an empty
 			// payload.
@@ -193,10 +184,9 @@ namespace Belsavel.Core.Protobuf
 			int[] keys = message.keys;
 			if (keys != null)
 			{
-				int[] array = keys;
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < keys.Length; i++)
 				{
-					int num = array[i];
+					int num = keys[i];
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 				}
@@ -204,10 +194,9 @@ namespace Belsavel.Core.Protobuf
 			Belsavel.Game.WorldMapVignetteMessage[] values = message.values;
 			if (values != null)
 			{
-				Belsavel.Game.WorldMapVignetteMessage[] array2 = values;
-				for (int j = 0; j < array2.Length; j++)
+				for (int j = 0; j < values.Length; j++)
 				{
-					Belsavel.Game.WorldMapVignetteMessage worldMapVignetteMessage = array2[j];
+					Belsavel.Game.WorldMapVignetteMessage worldMapVignetteMessage = values[j];
 					// Null entries are skipped here too, so the value count written can fall below
 					// the key count.
 					if (worldMapVignetteMessage != null)
@@ -237,9 +226,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						object obj = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						message = (Belsavel.Game.WorldMapVignetteDictionaryMessage)obj;
+						message = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					List<int> list = new List<int>();
 					if (reader.WireType != global::ProtoBuf.WireType.String)
@@ -262,55 +250,49 @@ namespace Belsavel.Core.Protobuf
 					}
 					int[] array = new int[list.Count];
 					list.CopyTo(array, 0);
-					int[] array2 = array;
-					if (array2 != null)
+					if (array != null)
 					{
-						message.keys = array2;
+						message.keys = array;
 					}
 					continue;
 				}
 				case 2:
 					if (message == null)
 					{
-						object obj2 = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-						message = (Belsavel.Game.WorldMapVignetteDictionaryMessage)obj2;
+						message = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					{
 						List<Belsavel.Game.WorldMapVignetteMessage> list2 = new List<Belsavel.Game.WorldMapVignetteMessage>();
 						int fieldNumber3 = reader.FieldNumber;
 						do
 						{
-							List<Belsavel.Game.WorldMapVignetteMessage> list3 = list2;
 							global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							Belsavel.Game.WorldMapVignetteMessage item = Read((Belsavel.Game.WorldMapVignetteMessage)null, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-							list3.Add(item);
+							list2.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber3));
 						Belsavel.Game.WorldMapVignetteMessage[] array3 = new Belsavel.Game.WorldMapVignetteMessage[list2.Count];
 						list2.CopyTo(array3, 0);
-						Belsavel.Game.WorldMapVignetteMessage[] array4 = array3;
-						if (array4 != null)
+						if (array3 != null)
 						{
-							message.values = array4;
+							message.values = array3;
 						}
 						continue;
 					}
 				}
 				if (message == null)
 				{
-					object obj3 = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-					message = (Belsavel.Game.WorldMapVignetteDictionaryMessage)obj3;
+					message = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				reader.SkipField();
 			}
 			if (message == null)
 			{
-				object obj4 = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-				message = (Belsavel.Game.WorldMapVignetteDictionaryMessage)obj4;
+				message = new Belsavel.Game.WorldMapVignetteDictionaryMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			message.AfterProtobufDeserialize();
 			return message;
@@ -329,10 +311,9 @@ namespace Belsavel.Core.Protobuf
 			Belsavel.Game.AppItemMessage[] values = message.values;
 			if (values != null)
 			{
-				Belsavel.Game.AppItemMessage[] array = values;
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < values.Length; i++)
 				{
-					Belsavel.Game.AppItemMessage appItemMessage = array[i];
+					Belsavel.Game.AppItemMessage appItemMessage = values[i];
 					if (appItemMessage != null)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -357,43 +338,38 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						object obj = new Belsavel.Game.Items.AppItemListMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						message = (Belsavel.Game.Items.AppItemListMessage)obj;
+						message = new Belsavel.Game.Items.AppItemListMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					List<Belsavel.Game.AppItemMessage> list = new List<Belsavel.Game.AppItemMessage>();
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						List<Belsavel.Game.AppItemMessage> list2 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						Belsavel.Game.AppItemMessage item = Read((Belsavel.Game.AppItemMessage)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list2.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 					Belsavel.Game.AppItemMessage[] array = new Belsavel.Game.AppItemMessage[list.Count];
 					list.CopyTo(array, 0);
-					Belsavel.Game.AppItemMessage[] array2 = array;
-					if (array2 != null)
+					if (array != null)
 					{
-						message.values = array2;
+						message.values = array;
 					}
 					continue;
 				}
 				if (message == null)
 				{
-					object obj2 = new Belsavel.Game.Items.AppItemListMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					message = (Belsavel.Game.Items.AppItemListMessage)obj2;
+					message = new Belsavel.Game.Items.AppItemListMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				reader.SkipField();
 			}
 			if (message == null)
 			{
-				object obj3 = new Belsavel.Game.Items.AppItemListMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				message = (Belsavel.Game.Items.AppItemListMessage)obj3;
+				message = new Belsavel.Game.Items.AppItemListMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
@@ -411,10 +387,9 @@ namespace Belsavel.Core.Protobuf
 			Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage[] values = message.values;
 			if (values != null)
 			{
-				Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage[] array = values;
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < values.Length; i++)
 				{
-					Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage specialWorldEventMessage = array[i];
+					Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage specialWorldEventMessage = values[i];
 					if (specialWorldEventMessage != null)
 					{
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -439,43 +414,38 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						object obj = new Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						message = (Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage)obj;
+						message = new Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					List<Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage> list = new List<Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage>();
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						List<Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage> list2 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage item = Read((Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list2.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 					Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage[] array = new Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage[list.Count];
 					list.CopyTo(array, 0);
-					Belsavel.Game.LimitedTimeEvents.SpecialWorldEventMessage[] array2 = array;
-					if (array2 != null)
+					if (array != null)
 					{
-						message.values = array2;
+						message.values = array;
 					}
 					continue;
 				}
 				if (message == null)
 				{
-					object obj2 = new Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					message = (Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage)obj2;
+					message = new Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				reader.SkipField();
 			}
 			if (message == null)
 			{
-				object obj3 = new Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-				message = (Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage)obj3;
+				message = new Belsavel.Game.LimitedTimeEvents.AppLimitedTimeEventListMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
@@ -537,9 +507,8 @@ namespace Belsavel.Core.Protobuf
 						{
 							if (message == null)
 							{
-								object obj = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
-								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-								message = (Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage)obj;
+								message = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
+								global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 							}
 							reader.SkipField();
 						}
@@ -547,9 +516,8 @@ namespace Belsavel.Core.Protobuf
 						{
 							if (message == null)
 							{
-								object obj2 = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
-								global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-								message = (Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage)obj2;
+								message = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
+								global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 							}
 							List<string> list = message.profileIds;
 							List<string> existingProfileIds = list;
@@ -557,17 +525,16 @@ namespace Belsavel.Core.Protobuf
 							{
 								list = new List<string>();
 							}
-							List<string> list2 = list;
 							int fieldNumber2 = reader.FieldNumber;
 							do
 							{
-								list2.Add(reader.ReadString());
+								list.Add(reader.ReadString());
 							}
 							while (reader.TryReadFieldHeader(fieldNumber2));
 							// When requestIds or profileIds already existed, that list was filled
 							// in place, so the property is not reassigned. Only a list created
 							// here gets stored.
-							List<string> newProfileIds = (existingProfileIds == list2) ? null : list2;
+							List<string> newProfileIds = (existingProfileIds == list) ? null : list;
 							if (newProfileIds != null)
 							{
 								message.profileIds = newProfileIds;
@@ -578,9 +545,8 @@ namespace Belsavel.Core.Protobuf
 					{
 						if (message == null)
 						{
-							object obj3 = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
-							global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-							message = (Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage)obj3;
+							message = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
+							global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 						}
 						List<string> list3 = message.requestIds;
 						List<string> existingRequestIds = list3;
@@ -588,14 +554,13 @@ namespace Belsavel.Core.Protobuf
 						{
 							list3 = new List<string>();
 						}
-						List<string> list4 = list3;
 						int fieldNumber3 = reader.FieldNumber;
 						do
 						{
-							list4.Add(reader.ReadString());
+							list3.Add(reader.ReadString());
 						}
 						while (reader.TryReadFieldHeader(fieldNumber3));
-						List<string> newRequestIds = (existingRequestIds == list4) ? null : list4;
+						List<string> newRequestIds = (existingRequestIds == list3) ? null : list3;
 						if (newRequestIds != null)
 						{
 							message.requestIds = newRequestIds;
@@ -606,9 +571,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						object obj4 = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-						message = (Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage)obj4;
+						message = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					// The existing nested event is passed in, so a repeated field 1 merges into it
 					// instead of starting over.
@@ -616,18 +580,16 @@ namespace Belsavel.Core.Protobuf
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					Belsavel.Core.ChangeEvents.ChangeEventMessage changeEventMessage2 = Read(changeEventMessage, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					Belsavel.Core.ChangeEvents.ChangeEventMessage changeEventMessage3 = changeEventMessage2;
-					if (changeEventMessage3 != null)
+					if (changeEventMessage2 != null)
 					{
-						message.ChangeEventMessage = changeEventMessage3;
+						message.ChangeEventMessage = changeEventMessage2;
 					}
 				}
 			}
 			if (message == null)
 			{
-				object obj5 = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-				message = (Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage)obj5;
+				message = new Belsavel.Social.ChangeEvents.AcceptRequestChangeEventMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
@@ -681,9 +643,8 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						object obj = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj;
+						message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					// The existing nested message is passed in, so a repeated field 1 merges into
 					// it.
@@ -691,46 +652,41 @@ namespace Belsavel.Core.Protobuf
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					Belsavel.Core.ChangeEvents.CellChangeEventMessage cellChangeEventMessage2 = Read(cellChangeEventMessage, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					Belsavel.Core.ChangeEvents.CellChangeEventMessage cellChangeEventMessage3 = cellChangeEventMessage2;
-					if (cellChangeEventMessage3 != null)
+					if (cellChangeEventMessage2 != null)
 					{
-						message.cellChangeEventMessage = cellChangeEventMessage3;
+						message.cellChangeEventMessage = cellChangeEventMessage2;
 					}
 					continue;
 				}
 				case 2:
 					if (message == null)
 					{
-						object obj2 = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-						message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj2;
+						message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					message.targetX = reader.ReadInt32();
 					continue;
 				case 3:
 					if (message == null)
 					{
-						object obj3 = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-						message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj3;
+						message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					message.targetZ = reader.ReadInt32();
 					continue;
 				case 4:
 					if (message == null)
 					{
-						object obj4 = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-						message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj4;
+						message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					message.targetRotation = reader.ReadInt32();
 					continue;
 				case 5:
 					if (message == null)
 					{
-						object obj5 = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-						message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj5;
+						message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					message.itemId = reader.ReadInt32();
 					continue;
@@ -738,17 +694,15 @@ namespace Belsavel.Core.Protobuf
 				// An unknown field still forces the instance to exist before it is skipped.
 				if (message == null)
 				{
-					object obj6 = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-					message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj6;
+					message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				reader.SkipField();
 			}
 			if (message == null)
 			{
-				object obj7 = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-				message = (Belsavel.Core.ChangeEvents.AddCellChangeEventMessage)obj7;
+				message = new Belsavel.Core.ChangeEvents.AddCellChangeEventMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
@@ -800,45 +754,40 @@ namespace Belsavel.Core.Protobuf
 				{
 					if (message == null)
 					{
-						object obj = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
-						message = (Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage)obj;
+						message = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					Belsavel.Core.ChangeEvents.ChangeEventMessage changeEventMessage = message.ChangeEventMessage;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					Belsavel.Core.ChangeEvents.ChangeEventMessage changeEventMessage2 = Read(changeEventMessage, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					Belsavel.Core.ChangeEvents.ChangeEventMessage changeEventMessage3 = changeEventMessage2;
-					if (changeEventMessage3 != null)
+					if (changeEventMessage2 != null)
 					{
-						message.ChangeEventMessage = changeEventMessage3;
+						message.ChangeEventMessage = changeEventMessage2;
 					}
 					continue;
 				}
 				case 2:
 					if (message == null)
 					{
-						object obj2 = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-						message = (Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage)obj2;
+						message = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					message.expansionId = reader.ReadInt32();
 					continue;
 				case 3:
 					if (message == null)
 					{
-						object obj3 = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-						message = (Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage)obj3;
+						message = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					message.withFavor = reader.ReadBoolean();
 					continue;
 				case 4:
 					if (message == null)
 					{
-						object obj4 = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-						message = (Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage)obj4;
+						message = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 					}
 					// This must stay ReadUInt64 to match the unsigned write in field 4. A signed
 					// read would turn values above long.MaxValue negative.
@@ -847,17 +796,15 @@ namespace Belsavel.Core.Protobuf
 				}
 				if (message == null)
 				{
-					object obj5 = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-					message = (Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage)obj5;
+					message = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 				}
 				reader.SkipField();
 			}
 			if (message == null)
 			{
-				object obj6 = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-				message = (Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage)obj6;
+				message = new Belsavel.CellBoard.ChangeEvents.AddExpansionChangeEventMessage();
+				global::ProtoBuf.ProtoReader.NoteObject(message, reader);
 			}
 			return message;
 		}
