@@ -19,31 +19,28 @@ namespace Belsavel.Core.Protobuf
             // so for scalar fields the last occurrence wins.
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                // These locals are shared by several cases. value5 serves every
-                // IntToIntDictionaryMessage field (7, 33, 34, 35 and 75) and value8 every
-                // IntToStringDictionaryMessage field (21 and 57). Each case loads the local from
-                // its own field before the nested read, so nothing left over from an earlier case
-                // is merged into the wrong field.
-                ProtoBuf.SubItemToken value;
-                Belsavel.Core.AppConstants.SharedConstantsMessage current;
-                Belsavel.Game.TileToPrefabMapMessage value2;
-                Belsavel.Game.LocalNotificationConstantsMessage value3;
-                Belsavel.Game.FacebookDialogConstantsMessage value4;
-                System.Collections.Generic.List<Belsavel.Game.LocalNotificationMessage> instance2;
-                System.Collections.Generic.List<Belsavel.Game.LocalNotificationMessage> list;
-                IntToIntDictionaryMessage value5;
-                bool value6;
-                StringToStringDictionaryMessage value7;
-                IntToStringDictionaryMessage value8;
-                string value9;
-                System.Collections.Generic.List<string> instance3;
-                System.Collections.Generic.List<string> list2;
-                System.Collections.Generic.List<int> instance4;
-                System.Collections.Generic.List<int> list3;
-                IntToFloatDictionaryMessage value10;
-                float value11;
-                Belsavel.CurrencyShop.GrantsItemForIapMessage value12;
-                long value13;
+                // These locals are shared by several cases. intToIntDictionary serves every
+                // IntToIntDictionaryMessage field (7, 33, 34, 35 and 75) and intToStringDictionary
+                // every IntToStringDictionaryMessage field (21 and 57). Each case loads the local
+                // from its own field before the nested read, so nothing left over from an earlier
+                // case is merged into the wrong field.
+                ProtoBuf.SubItemToken token;
+                Belsavel.Core.AppConstants.SharedConstantsMessage sharedConstants;
+                Belsavel.Game.TileToPrefabMapMessage tilePrefabs;
+                Belsavel.Game.LocalNotificationConstantsMessage localNotificationConstants;
+                Belsavel.Game.FacebookDialogConstantsMessage facebookDialogConstants;
+                System.Collections.Generic.List<Belsavel.Game.LocalNotificationMessage> notifications;
+                System.Collections.Generic.List<Belsavel.Game.LocalNotificationMessage> originalNotifications;
+                IntToIntDictionaryMessage intToIntDictionary;
+                StringToStringDictionaryMessage stringToStringDictionary;
+                IntToStringDictionaryMessage intToStringDictionary;
+                string text;
+                System.Collections.Generic.List<string> images;
+                System.Collections.Generic.List<string> originalImages;
+                System.Collections.Generic.List<int> levels;
+                System.Collections.Generic.List<int> originalLevels;
+                IntToFloatDictionaryMessage intToFloatDictionary;
+                Belsavel.CurrencyShop.GrantsItemForIapMessage grantsIapItemMapping;
                 // Each case handles one field number and continues with the next header. A number
                 // with no case drops out of the switch to the skip below.
                 switch (num)
@@ -61,18 +58,18 @@ namespace Belsavel.Core.Protobuf
                         // Passing the current value lets the nested Read merge into an existing
                         // SharedConstantsMessage instead of discarding it. The Read overload is
                         // chosen by the static type of the field.
-                        current = instance.sharedConstants;
+                        sharedConstants = instance.sharedConstants;
                         // StartSubItem enters the length-delimited block and returns the token
                         // that EndSubItem needs. The two calls must stay paired around the nested
                         // Read so that the outer loop resumes right after the block.
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        current = Read(current, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        sharedConstants = Read(sharedConstants, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Only a non-null result is stored, so the field keeps its earlier value
                         // if the nested read returns null.
-                        if (current != null)
+                        if (sharedConstants != null)
                         {
-                            instance.sharedConstants = current;
+                            instance.sharedConstants = sharedConstants;
                         }
                         continue;
                     case 2:
@@ -93,13 +90,13 @@ namespace Belsavel.Core.Protobuf
                             instance = i;
                         }
                         // Same merge as field 1, applied to the existing tilePrefabs object.
-                        value2 = instance.tilePrefabs;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value2 = Read(value2, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value2 != null)
+                        tilePrefabs = instance.tilePrefabs;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        tilePrefabs = Read(tilePrefabs, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (tilePrefabs != null)
                         {
-                            instance.tilePrefabs = value2;
+                            instance.tilePrefabs = tilePrefabs;
                         }
                         continue;
                     case 4:
@@ -136,15 +133,15 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // value5 is reloaded from scores here, even if an earlier case left a
-                        // different dictionary in it.
-                        value5 = instance.scores;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value5 = Read(value5, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value5 != null)
+                        // intToIntDictionary is reloaded from scores here, even if an earlier case
+                        // left a different dictionary in it.
+                        intToIntDictionary = instance.scores;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToIntDictionary = Read(intToIntDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToIntDictionary != null)
                         {
-                            instance.scores = value5;
+                            instance.scores = intToIntDictionary;
                         }
                         continue;
                     case 8:
@@ -154,9 +151,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // value6 is the shared temporary for every boolean field in this method.
-                        value6 = source.ReadBoolean();
-                        instance.autoLoginSocialPlatform = value6;
+                        instance.autoLoginSocialPlatform = source.ReadBoolean();
                         continue;
                     case 9:
                         if (instance == null)
@@ -165,13 +160,13 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value7 = instance.qualityTieredAssets;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value7 = Read(value7, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value7 != null)
+                        stringToStringDictionary = instance.qualityTieredAssets;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        stringToStringDictionary = Read(stringToStringDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (stringToStringDictionary != null)
                         {
-                            instance.qualityTieredAssets = value7;
+                            instance.qualityTieredAssets = stringToStringDictionary;
                         }
                         continue;
                     case 11:
@@ -181,13 +176,13 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value3 = instance.localNotificationConstants;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value3 = Read(value3, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value3 != null)
+                        localNotificationConstants = instance.localNotificationConstants;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        localNotificationConstants = Read(localNotificationConstants, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (localNotificationConstants != null)
                         {
-                            instance.localNotificationConstants = value3;
+                            instance.localNotificationConstants = localNotificationConstants;
                         }
                         continue;
                     case 12:
@@ -198,14 +193,14 @@ namespace Belsavel.Core.Protobuf
                             instance = i;
                         }
                         // LocalNotificationMessage entries arrive unpacked, with one header per
-                        // element. instance2 becomes the working list, and list remembers the
-                        // original reference so the code can tell afterwards whether a new list
-                        // was made.
-                        instance2 = instance.localNotifications;
-                        list = instance2;
-                        if (instance2 == null)
+                        // element. notifications becomes the working list, and
+                        // originalNotifications remembers the original reference so the code can
+                        // tell afterwards whether a new list was made.
+                        notifications = instance.localNotifications;
+                        originalNotifications = notifications;
+                        if (notifications == null)
                         {
-                            instance2 = new System.Collections.Generic.List<Belsavel.Game.LocalNotificationMessage>();
+                            notifications = new System.Collections.Generic.List<Belsavel.Game.LocalNotificationMessage>();
                         }
                         // num already holds this field number. Reading FieldNumber again ties the
                         // TryReadFieldHeader check below to field 12.
@@ -216,25 +211,24 @@ namespace Belsavel.Core.Protobuf
                         // ReadFieldHeader in the outer loop.
                         do
                         {
-                            var i = instance2;
-                            var j = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a new object, passed as null, and never
                             // into an entry already in the list.
-                            var k = Read((Belsavel.Game.LocalNotificationMessage)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(j, source);
+                            var notification = Read((Belsavel.Game.LocalNotificationMessage)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // Elements are appended. A second run of field 12 later in the stream
                             // therefore extends the same list instead of replacing it.
-                            i.Add(k);
+                            notifications.Add(notification);
                         }
                         while (source.TryReadFieldHeader(num));
-                        // list becomes null when the original list was reused, so the property is
-                        // assigned only when a new list was created. For example, a null
-                        // localNotifications followed by two entries yields a new list of two,
+                        // originalNotifications becomes null when the original list was reused, so
+                        // the property is assigned only when a new list was created. For example, a
+                        // null localNotifications followed by two entries yields a new list of two,
                         // which is then assigned.
-                        list = ((object)list == instance2) ? null : instance2;
-                        if (list != null)
+                        originalNotifications = (originalNotifications == notifications) ? null : notifications;
+                        if (originalNotifications != null)
                         {
-                            instance.localNotifications = list;
+                            instance.localNotifications = originalNotifications;
                         }
                         continue;
                     case 13:
@@ -264,13 +258,13 @@ namespace Belsavel.Core.Protobuf
                         }
                         // Same merge as the other nested messages, into the existing
                         // facebookDialogConstants.
-                        value4 = instance.facebookDialogConstants;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value4 = Read(value4, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value4 != null)
+                        facebookDialogConstants = instance.facebookDialogConstants;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        facebookDialogConstants = Read(facebookDialogConstants, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (facebookDialogConstants != null)
                         {
-                            instance.facebookDialogConstants = value4;
+                            instance.facebookDialogConstants = facebookDialogConstants;
                         }
                         continue;
                     case 16:
@@ -325,15 +319,15 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // value8 is loaded from bigText before the read, because the same local
-                        // also carries itemIconMapping in case 57.
-                        value8 = instance.bigText;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value8 = Read(value8, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value8 != null)
+                        // intToStringDictionary is loaded from bigText before the read, because the
+                        // same local also carries itemIconMapping in case 57.
+                        intToStringDictionary = instance.bigText;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToStringDictionary = Read(intToStringDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToStringDictionary != null)
                         {
-                            instance.bigText = value8;
+                            instance.bigText = intToStringDictionary;
                         }
                         continue;
                     case 22:
@@ -343,8 +337,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.disableFBInvites = value6;
+                        instance.disableFBInvites = source.ReadBoolean();
                         continue;
                     case 23:
                         if (instance == null)
@@ -355,10 +348,10 @@ namespace Belsavel.Core.Protobuf
                         }
                         // Only a non-null string replaces saleProductId. Otherwise the earlier
                         // value stays.
-                        value9 = source.ReadString();
-                        if (value9 != null)
+                        text = source.ReadString();
+                        if (text != null)
                         {
-                            instance.saleProductId = value9;
+                            instance.saleProductId = text;
                         }
                         continue;
                     case 24:
@@ -389,22 +382,22 @@ namespace Belsavel.Core.Protobuf
                         // Same unpacked-list merge as field 12, except that strings are read
                         // directly. Entries, including duplicates, are appended to any existing
                         // loadingScreenImages.
-                        instance3 = instance.loadingScreenImages;
-                        list2 = instance3;
-                        if (instance3 == null)
+                        images = instance.loadingScreenImages;
+                        originalImages = images;
+                        if (images == null)
                         {
-                            instance3 = new System.Collections.Generic.List<string>();
+                            images = new System.Collections.Generic.List<string>();
                         }
                         num = source.FieldNumber;
                         do
                         {
-                            instance3.Add(source.ReadString());
+                            images.Add(source.ReadString());
                         }
                         while (source.TryReadFieldHeader(num));
-                        list2 = ((object)list2 == instance3) ? null : instance3;
-                        if (list2 != null)
+                        originalImages = (originalImages == images) ? null : images;
+                        if (originalImages != null)
                         {
-                            instance.loadingScreenImages = list2;
+                            instance.loadingScreenImages = originalImages;
                         }
                         continue;
                     case 27:
@@ -414,8 +407,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.disableUpsellFBIncentivization = value6;
+                        instance.disableUpsellFBIncentivization = source.ReadBoolean();
                         continue;
                     case 28:
                         if (instance == null)
@@ -453,11 +445,11 @@ namespace Belsavel.Core.Protobuf
                         }
                         // A repeated int32 may arrive packed or unpacked, and both encodings are
                         // accepted into the same list.
-                        instance4 = instance.preAuthDialogTriggerLevels;
-                        list3 = instance4;
-                        if (instance4 == null)
+                        levels = instance.preAuthDialogTriggerLevels;
+                        originalLevels = levels;
+                        if (levels == null)
                         {
-                            instance4 = new System.Collections.Generic.List<int>();
+                            levels = new System.Collections.Generic.List<int>();
                         }
                         // Any wire type other than String is taken as one unpacked element per
                         // header, read as in the string and message lists.
@@ -468,10 +460,10 @@ namespace Belsavel.Core.Protobuf
                             {
                                 // Each header carries one value. A run of field 31 entries with 3
                                 // and then 7 adds 3 and 7 in that order.
-                                instance4.Add(source.ReadInt32());
+                                levels.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num));
-                            list3 = ((object)list3 == instance4) ? null : instance4;
+                            originalLevels = (originalLevels == levels) ? null : levels;
                         }
                         else
                         {
@@ -479,20 +471,20 @@ namespace Belsavel.Core.Protobuf
                             // varints. HasSubValue returns false at the end of the block, so an
                             // empty block adds nothing. Even so, a field that was null still
                             // receives a new empty list.
-                            value = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
-                                instance4.Add(source.ReadInt32());
+                                levels.Add(source.ReadInt32());
                             }
-                            ProtoBuf.ProtoReader.EndSubItem(value, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // For example, an existing list [5] plus a packed block of 10 and 20
                             // gives [5, 10, 20] in the same list object, so no assignment follows.
-                            list3 = ((object)list3 == instance4) ? null : instance4;
+                            originalLevels = (originalLevels == levels) ? null : levels;
                         }
                         // Assigned only when a new list was created, whichever encoding was read.
-                        if (list3 != null)
+                        if (originalLevels != null)
                         {
-                            instance.preAuthDialogTriggerLevels = list3;
+                            instance.preAuthDialogTriggerLevels = originalLevels;
                         }
                         continue;
                     case 32:
@@ -504,13 +496,13 @@ namespace Belsavel.Core.Protobuf
                         }
                         // Float-valued dictionary, merged into the existing
                         // closeToWinRelativePercentRemaining like the other nested messages.
-                        value10 = instance.closeToWinRelativePercentRemaining;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value10 = Read(value10, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value10 != null)
+                        intToFloatDictionary = instance.closeToWinRelativePercentRemaining;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToFloatDictionary = Read(intToFloatDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToFloatDictionary != null)
                         {
-                            instance.closeToWinRelativePercentRemaining = value10;
+                            instance.closeToWinRelativePercentRemaining = intToFloatDictionary;
                         }
                         continue;
                     case 33:
@@ -520,16 +512,16 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // value5 is reloaded from this field before the nested read, as in cases
-                        // 34, 35 and 75, so none of the close-to-win dictionaries is merged into
-                        // another.
-                        value5 = instance.closeToWinRelativeTypeRemaining;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value5 = Read(value5, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value5 != null)
+                        // intToIntDictionary is reloaded from this field before the nested read, as
+                        // in cases 34, 35 and 75, so none of the close-to-win dictionaries is
+                        // merged into another.
+                        intToIntDictionary = instance.closeToWinRelativeTypeRemaining;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToIntDictionary = Read(intToIntDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToIntDictionary != null)
                         {
-                            instance.closeToWinRelativeTypeRemaining = value5;
+                            instance.closeToWinRelativeTypeRemaining = intToIntDictionary;
                         }
                         continue;
                     case 34:
@@ -539,13 +531,13 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value5 = instance.closeToWinAbsoluteTotalRemaining;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value5 = Read(value5, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value5 != null)
+                        intToIntDictionary = instance.closeToWinAbsoluteTotalRemaining;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToIntDictionary = Read(intToIntDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToIntDictionary != null)
                         {
-                            instance.closeToWinAbsoluteTotalRemaining = value5;
+                            instance.closeToWinAbsoluteTotalRemaining = intToIntDictionary;
                         }
                         continue;
                     case 35:
@@ -555,13 +547,13 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value5 = instance.closeToWinAbsoluteOriginalAmount;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value5 = Read(value5, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value5 != null)
+                        intToIntDictionary = instance.closeToWinAbsoluteOriginalAmount;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToIntDictionary = Read(intToIntDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToIntDictionary != null)
                         {
-                            instance.closeToWinAbsoluteOriginalAmount = value5;
+                            instance.closeToWinAbsoluteOriginalAmount = intToIntDictionary;
                         }
                         continue;
                     case 36:
@@ -580,8 +572,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.localNotificationTrackingEnabled = value6;
+                        instance.localNotificationTrackingEnabled = source.ReadBoolean();
                         continue;
                     case 38:
                         if (instance == null)
@@ -590,8 +581,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.useOutOfEnergyPromotion = value6;
+                        instance.useOutOfEnergyPromotion = source.ReadBoolean();
                         continue;
                     case 39:
                         if (instance == null)
@@ -600,8 +590,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.outOfEnergyPromotionOnMap = value6;
+                        instance.outOfEnergyPromotionOnMap = source.ReadBoolean();
                         continue;
                     case 40:
                         if (instance == null)
@@ -610,8 +599,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.endGameBundlesEnabled = value6;
+                        instance.endGameBundlesEnabled = source.ReadBoolean();
                         continue;
                     case 41:
                         if (instance == null)
@@ -620,8 +608,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.outOfEnergyBundlePackDisplayEnabled = value6;
+                        instance.outOfEnergyBundlePackDisplayEnabled = source.ReadBoolean();
                         continue;
                     case 42:
                         if (instance == null)
@@ -693,10 +680,8 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // ReadSingle reads a 32-bit float. value11 is the shared temporary for
-                        // every float field here.
-                        value11 = source.ReadSingle();
-                        instance.replayEventProportionOfEligibleLevels = value11;
+                        // ReadSingle reads a 32-bit float.
+                        instance.replayEventProportionOfEligibleLevels = source.ReadSingle();
                         continue;
                     case 50:
                         if (instance == null)
@@ -705,40 +690,39 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // Same packed-or-unpacked handling as field 31, but the locals swap roles:
-                        // list3 is the working list and instance4 keeps the original reference.
-                        list3 = instance.replayEventLevelBlacklist;
-                        instance4 = list3;
-                        if (list3 == null)
+                        // Same packed-or-unpacked handling as field 31.
+                        levels = instance.replayEventLevelBlacklist;
+                        originalLevels = levels;
+                        if (levels == null)
                         {
-                            list3 = new System.Collections.Generic.List<int>();
+                            levels = new System.Collections.Generic.List<int>();
                         }
                         if (source.WireType != ProtoBuf.WireType.String)
                         {
                             num = source.FieldNumber;
                             do
                             {
-                                list3.Add(source.ReadInt32());
+                                levels.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader(num));
-                            instance4 = ((object)instance4 == list3) ? null : list3;
+                            originalLevels = (originalLevels == levels) ? null : levels;
                         }
                         else
                         {
                             // For example, a null replayEventLevelBlacklist followed by a packed
                             // block of 3 and 7 yields a new list [3, 7], which is then assigned
                             // below.
-                            value = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
-                                list3.Add(source.ReadInt32());
+                                levels.Add(source.ReadInt32());
                             }
-                            ProtoBuf.ProtoReader.EndSubItem(value, source);
-                            instance4 = ((object)instance4 == list3) ? null : list3;
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            originalLevels = (originalLevels == levels) ? null : levels;
                         }
-                        if (instance4 != null)
+                        if (originalLevels != null)
                         {
-                            instance.replayEventLevelBlacklist = instance4;
+                            instance.replayEventLevelBlacklist = originalLevels;
                         }
                         continue;
                     case 51:
@@ -784,8 +768,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value11 = source.ReadSingle();
-                        instance.replayEventProbabilityOfNextLevelBeingReplayEventLevel = value11;
+                        instance.replayEventProbabilityOfNextLevelBeingReplayEventLevel = source.ReadSingle();
                         continue;
                     case 56:
                         if (instance == null)
@@ -803,15 +786,15 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // value8 is reloaded from itemIconMapping, because case 21 uses the same
-                        // local for bigText.
-                        value8 = instance.itemIconMapping;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value8 = Read(value8, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value8 != null)
+                        // intToStringDictionary is reloaded from itemIconMapping, because case 21
+                        // uses the same local for bigText.
+                        intToStringDictionary = instance.itemIconMapping;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToStringDictionary = Read(intToStringDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToStringDictionary != null)
                         {
-                            instance.itemIconMapping = value8;
+                            instance.itemIconMapping = intToStringDictionary;
                         }
                         continue;
                     case 58:
@@ -830,8 +813,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.eventsEnabled = value6;
+                        instance.eventsEnabled = source.ReadBoolean();
                         continue;
                     case 60:
                         if (instance == null)
@@ -903,8 +885,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value11 = source.ReadSingle();
-                        instance.boostFireworkBarrageFireDelay = value11;
+                        instance.boostFireworkBarrageFireDelay = source.ReadSingle();
                         continue;
                     case 68:
                         if (instance == null)
@@ -913,8 +894,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value11 = source.ReadSingle();
-                        instance.boostFireworkBarrageSpeedMultiplier = value11;
+                        instance.boostFireworkBarrageSpeedMultiplier = source.ReadSingle();
                         continue;
                     case 69:
                         if (instance == null)
@@ -925,13 +905,13 @@ namespace Belsavel.Core.Protobuf
                         }
                         // Merged into the existing grantsIapItemMapping, and stored only when the
                         // nested read returns non-null.
-                        value12 = instance.grantsIapItemMapping;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value12 = Read(value12, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value12 != null)
+                        grantsIapItemMapping = instance.grantsIapItemMapping;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        grantsIapItemMapping = Read(grantsIapItemMapping, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (grantsIapItemMapping != null)
                         {
-                            instance.grantsIapItemMapping = value12;
+                            instance.grantsIapItemMapping = grantsIapItemMapping;
                         }
                         continue;
                     case 70:
@@ -942,10 +922,10 @@ namespace Belsavel.Core.Protobuf
                             instance = i;
                         }
                         // As with saleProductId, only a non-null string replaces the stored name.
-                        value9 = source.ReadString();
-                        if (value9 != null)
+                        text = source.ReadString();
+                        if (text != null)
                         {
-                            instance.kingOfTheHillEventRewardEndCharacterImageName = value9;
+                            instance.kingOfTheHillEventRewardEndCharacterImageName = text;
                         }
                         continue;
                     case 75:
@@ -955,15 +935,15 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        // value5 again, reloaded from extraMovesPriceSchedule before the nested
-                        // read.
-                        value5 = instance.extraMovesPriceSchedule;
-                        value = ProtoBuf.ProtoReader.StartSubItem(source);
-                        value5 = Read(value5, source);
-                        ProtoBuf.ProtoReader.EndSubItem(value, source);
-                        if (value5 != null)
+                        // intToIntDictionary again, reloaded from extraMovesPriceSchedule before
+                        // the nested read.
+                        intToIntDictionary = instance.extraMovesPriceSchedule;
+                        token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        intToIntDictionary = Read(intToIntDictionary, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (intToIntDictionary != null)
                         {
-                            instance.extraMovesPriceSchedule = value5;
+                            instance.extraMovesPriceSchedule = intToIntDictionary;
                         }
                         continue;
                     case 80:
@@ -973,8 +953,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.globalEventExitConfirmationDoNotShowAgainButtonEnabled = value6;
+                        instance.globalEventExitConfirmationDoNotShowAgainButtonEnabled = source.ReadBoolean();
                         continue;
                     case 81:
                         if (instance == null)
@@ -985,8 +964,7 @@ namespace Belsavel.Core.Protobuf
                         }
                         // The only 64-bit field in this message. ReadInt64 keeps the full range,
                         // while every other integer field is read as int32.
-                        value13 = source.ReadInt64();
-                        instance.globalEventUseBMKFormatPointThreshold = value13;
+                        instance.globalEventUseBMKFormatPointThreshold = source.ReadInt64();
                         continue;
                     case 82:
                         if (instance == null)
@@ -1004,8 +982,7 @@ namespace Belsavel.Core.Protobuf
                             ProtoBuf.ProtoReader.NoteObject(i, source);
                             instance = i;
                         }
-                        value6 = source.ReadBoolean();
-                        instance.useGlobalEventLevelBeatenCap = value6;
+                        instance.useGlobalEventLevelBeatenCap = source.ReadBoolean();
                         continue;
                     case 84:
                         if (instance == null)
