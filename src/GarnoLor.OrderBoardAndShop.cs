@@ -16,10 +16,10 @@ namespace Belsavel.Core.Protobuf {
         private static void Write(Belsavel.OrderBoard.OrderSlotListMessage message, ProtoBuf.ProtoWriter dest)
         {
             if (message.GetType() != typeof(Belsavel.OrderBoard.OrderSlotListMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.OrderBoard.OrderSlotListMessage), message.GetType());
-            Belsavel.OrderBoard.SingleOrderSlotMessage[] tmp0 = message.slots;
-            if (tmp0 != null)
+            Belsavel.OrderBoard.SingleOrderSlotMessage[] slots = message.slots;
+            if (slots != null)
             {
-                foreach (Belsavel.OrderBoard.SingleOrderSlotMessage obj0 in tmp0)
+                foreach (Belsavel.OrderBoard.SingleOrderSlotMessage obj0 in slots)
                 {
                     if (obj0 != null)
                     {
@@ -48,11 +48,10 @@ namespace Belsavel.Core.Protobuf {
                 // unknown fields still yields an object.
                 if (value == null)
                 {
-                    Belsavel.OrderBoard.OrderSlotListMessage _value = new Belsavel.OrderBoard.OrderSlotListMessage();
                     // The new instance is registered with the reader before any of its content is
                     // read.
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.OrderBoard.OrderSlotListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 // Unknown fields are discarded, so writing this object again drops them.
                 source.SkipField();
@@ -61,18 +60,17 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.OrderBoard.OrderSlotListMessage _value = new Belsavel.OrderBoard.OrderSlotListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.OrderBoard.OrderSlotListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                Belsavel.OrderBoard.SingleOrderSlotMessage[] tmp0;
-                Belsavel.OrderBoard.SingleOrderSlotMessage[] newArr0;
+                Belsavel.OrderBoard.SingleOrderSlotMessage[] slots;
+                Belsavel.OrderBoard.SingleOrderSlotMessage[] newSlots;
                 List<Belsavel.OrderBoard.SingleOrderSlotMessage> list0 = new List<Belsavel.OrderBoard.SingleOrderSlotMessage>();
 
                 // The header of the first entry was already consumed by the outer loop, which is
                 // why this is do/while. TryReadFieldHeader consumes the next header only when it
                 // is field 1 again; otherwise the header is left for the outer loop.
-                int i0 = source.FieldNumber;
+                int _fieldNumber = source.FieldNumber;
                 do
                 {
                     // The start and end calls must be paired. They limit the nested read to the
@@ -84,19 +82,18 @@ namespace Belsavel.Core.Protobuf {
                     ProtoBuf.ProtoReader.EndSubItem(token0, source);
                     list0.Add(item0);
                 }
-                while (source.TryReadFieldHeader(i0));
+                while (source.TryReadFieldHeader(_fieldNumber));
 
                 // Old entries come first and new ones after. For example, 2 existing slots plus 3
                 // read gives a new array of 5, with the old ones at 0–1 and the new ones at 2–4. A
                 // run of field 1 broken up by other fields still ends up in one array.
-                tmp0 = value.slots;
-                int oldLen0; if (tmp0 == null) { oldLen0 = 0; } else { oldLen0 = tmp0.Length; }
-                i0 = oldLen0;
-                newArr0 = new Belsavel.OrderBoard.SingleOrderSlotMessage[oldLen0 + list0.Count];
-                if (i0 != 0) { tmp0.CopyTo(newArr0, 0); }
-                list0.CopyTo(newArr0, i0);
-                tmp0= newArr0;
-                if (tmp0 != null) { value.slots = tmp0; }
+                slots = value.slots;
+                int oldLen0; if (slots == null) { oldLen0 = 0; } else { oldLen0 = slots.Length; }
+                newSlots = new Belsavel.OrderBoard.SingleOrderSlotMessage[oldLen0 + list0.Count];
+                if (oldLen0 != 0) { slots.CopyTo(newSlots, 0); }
+                list0.CopyTo(newSlots, oldLen0);
+                slots= newSlots;
+                if (slots != null) { value.slots = slots; }
 
             }
             break;
@@ -107,9 +104,8 @@ namespace Belsavel.Core.Protobuf {
         // Empty input, with no fields at all, still returns a new instance.
         if (value == null)
         {
-        Belsavel.OrderBoard.OrderSlotListMessage _value = new Belsavel.OrderBoard.OrderSlotListMessage();
-        ProtoBuf.ProtoReader.NoteObject(_value, source);
-        value = _value;
+        value = new Belsavel.OrderBoard.OrderSlotListMessage();
+        ProtoBuf.ProtoReader.NoteObject(value, source);
         }
         return value;
         }
@@ -121,10 +117,10 @@ namespace Belsavel.Core.Protobuf {
         private static void Write(Belsavel.OrderBoard.OrderTicketListMessage message, ProtoBuf.ProtoWriter dest)
         {
             if (message.GetType() != typeof(Belsavel.OrderBoard.OrderTicketListMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.OrderBoard.OrderTicketListMessage), message.GetType());
-            List<Belsavel.OrderBoard.SingleOrderTicketMessage> tmp0 = message.tickets;
-            if (tmp0 != null)
+            List<Belsavel.OrderBoard.SingleOrderTicketMessage> tickets = message.tickets;
+            if (tickets != null)
             {
-                List<Belsavel.OrderBoard.SingleOrderTicketMessage>.Enumerator en0 = tmp0.GetEnumerator();
+                List<Belsavel.OrderBoard.SingleOrderTicketMessage>.Enumerator en0 = tickets.GetEnumerator();
                 while (en0.MoveNext())
                 {
                     Belsavel.OrderBoard.SingleOrderTicketMessage obj0 = en0.Current;
@@ -158,9 +154,8 @@ namespace Belsavel.Core.Protobuf {
             default:
                 if (value == null)
                 {
-                    Belsavel.OrderBoard.OrderTicketListMessage _value = new Belsavel.OrderBoard.OrderTicketListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.OrderBoard.OrderTicketListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 source.SkipField();
                 break;
@@ -168,17 +163,16 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.OrderBoard.OrderTicketListMessage _value = new Belsavel.OrderBoard.OrderTicketListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.OrderBoard.OrderTicketListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 // An existing list is reused and appended to in place. A new list is made only
                 // when the field was null.
-                List<Belsavel.OrderBoard.SingleOrderTicketMessage> tmp0 = value.tickets;
-                List<Belsavel.OrderBoard.SingleOrderTicketMessage> newArr0 = tmp0;
-                if (tmp0 == null)
+                List<Belsavel.OrderBoard.SingleOrderTicketMessage> tickets = value.tickets;
+                List<Belsavel.OrderBoard.SingleOrderTicketMessage> originalTickets = tickets;
+                if (tickets == null)
                 {
-                    tmp0 = new List<Belsavel.OrderBoard.SingleOrderTicketMessage>();
+                    tickets = new List<Belsavel.OrderBoard.SingleOrderTicketMessage>();
                 }
                 int _fieldNumber = source.FieldNumber;
                 do
@@ -186,14 +180,14 @@ namespace Belsavel.Core.Protobuf {
                     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                     Belsavel.OrderBoard.SingleOrderTicketMessage item0 = Read((Belsavel.OrderBoard.SingleOrderTicketMessage)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                    tmp0.Add(item0);
+                    tickets.Add(item0);
                 } while (source.TryReadFieldHeader(_fieldNumber));
-                // newArr0 is non-null only when a new list was created. Only then does it need to
-                // be assigned back, because a reused list is already the field's value.
-                newArr0 = newArr0 == tmp0 ? null : tmp0;
-                if (newArr0 != null)
+                // originalTickets ends up non-null only when a new list was created. Only then does
+                // it need to be assigned back, because a reused list is already the field's value.
+                originalTickets = originalTickets == tickets ? null : tickets;
+                if (originalTickets != null)
                 {
-                    value.tickets = newArr0;
+                    value.tickets = originalTickets;
                 }
 
             }
@@ -202,9 +196,8 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.OrderBoard.OrderTicketListMessage _value = new Belsavel.OrderBoard.OrderTicketListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.OrderBoard.OrderTicketListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 // If field 2 appears more than once, the last value wins.
                 int val0 = source.ReadInt32();
@@ -216,9 +209,8 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.OrderBoard.OrderTicketListMessage _value = new Belsavel.OrderBoard.OrderTicketListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.OrderBoard.OrderTicketListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 int val1 = source.ReadInt32();
                 value.maxTickets = val1;
@@ -231,9 +223,8 @@ namespace Belsavel.Core.Protobuf {
 
         if (value == null)
         {
-        Belsavel.OrderBoard.OrderTicketListMessage _value = new Belsavel.OrderBoard.OrderTicketListMessage();
-        ProtoBuf.ProtoReader.NoteObject(_value, source);
-        value = _value;
+        value = new Belsavel.OrderBoard.OrderTicketListMessage();
+        ProtoBuf.ProtoReader.NoteObject(value, source);
         }
         return value;
         }
@@ -242,10 +233,10 @@ namespace Belsavel.Core.Protobuf {
             if (message.GetType() != typeof(Belsavel.Shop.StoreProductListMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belsavel.Shop.StoreProductListMessage), message.GetType());
             // Null entries are skipped, so the array read back can be shorter. For example, [a,
             // null, b] comes back as [a, b].
-            Belsavel.Shop.StoreProductMessage[] tmp0 = message.products;
-            if (tmp0 != null)
+            Belsavel.Shop.StoreProductMessage[] products = message.products;
+            if (products != null)
             {
-                foreach (Belsavel.Shop.StoreProductMessage obj0 in tmp0)
+                foreach (Belsavel.Shop.StoreProductMessage obj0 in products)
                 {
                     if (obj0 != null)
                     {
@@ -277,9 +268,8 @@ namespace Belsavel.Core.Protobuf {
             default:
                 if (value == null)
                 {
-                    Belsavel.Shop.StoreProductListMessage _value = new Belsavel.Shop.StoreProductListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Shop.StoreProductListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 source.SkipField();
                 break;
@@ -287,14 +277,13 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.Shop.StoreProductListMessage _value = new Belsavel.Shop.StoreProductListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Shop.StoreProductListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                Belsavel.Shop.StoreProductMessage[] tmp0;
+                Belsavel.Shop.StoreProductMessage[] products;
                 List<Belsavel.Shop.StoreProductMessage> list0 = new List<Belsavel.Shop.StoreProductMessage>();
 
-                int i0 = source.FieldNumber;
+                int _fieldNumber = source.FieldNumber;
                 do
                 {
                     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -302,12 +291,12 @@ namespace Belsavel.Core.Protobuf {
                     ProtoBuf.ProtoReader.EndSubItem(token0, source);
                     list0.Add(item0);
                 }
-                while (source.TryReadFieldHeader(i0));
+                while (source.TryReadFieldHeader(_fieldNumber));
                 // The array is sized exactly to the entries read and replaces any existing
                 // products array. This differs from slots, which append.
-                tmp0 = new Belsavel.Shop.StoreProductMessage[list0.Count];
-                list0.CopyTo(tmp0, 0);
-                if (tmp0 != null) { value.products = tmp0; }
+                products = new Belsavel.Shop.StoreProductMessage[list0.Count];
+                list0.CopyTo(products, 0);
+                if (products != null) { value.products = products; }
             }
 
             break;
@@ -315,20 +304,18 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.Shop.StoreProductListMessage _value = new Belsavel.Shop.StoreProductListMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Shop.StoreProductListMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 // The existing map object is passed in, so a second occurrence of field 2 merges
                 // into it instead of replacing it.
                 Belsavel.Shop.StoreProductTypeToMapMessage oldVal0 = value.productsByType;
                 ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                Belsavel.Shop.StoreProductTypeToMapMessage tmp0 = Read(oldVal0, source);
+                Belsavel.Shop.StoreProductTypeToMapMessage productsByType = Read(oldVal0, source);
                 ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                Belsavel.Shop.StoreProductTypeToMapMessage newVal0 = tmp0;
-                if (newVal0 != null)
+                if (productsByType != null)
                 {
-                    value.productsByType = newVal0;
+                    value.productsByType = productsByType;
                 }
             }
             break;
@@ -338,9 +325,8 @@ namespace Belsavel.Core.Protobuf {
 
         if (value == null)
         {
-        Belsavel.Shop.StoreProductListMessage _value = new Belsavel.Shop.StoreProductListMessage();
-        ProtoBuf.ProtoReader.NoteObject(_value, source);
-        value = _value;
+        value = new Belsavel.Shop.StoreProductListMessage();
+        ProtoBuf.ProtoReader.NoteObject(value, source);
         }
         return value;
         }
@@ -384,9 +370,8 @@ namespace Belsavel.Core.Protobuf {
             default:
                 if (value == null)
                 {
-                    Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 source.SkipField();
                 break;
@@ -394,24 +379,22 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Belsavel.Core.ChangeEvents.ChangeEventMessage oldVal0 = value.ChangeEventMessage;
                 ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                Belsavel.Core.ChangeEvents.ChangeEventMessage tmp0 = Read(oldVal0, source);
+                Belsavel.Core.ChangeEvents.ChangeEventMessage changeEventMessage = Read(oldVal0, source);
                 ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                if (tmp0 != null) { value.ChangeEventMessage = tmp0; }
+                if (changeEventMessage != null) { value.ChangeEventMessage = changeEventMessage; }
             }
             break;
             case 2:
             {
                 if (value == null)
                 {
-                    Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 // For fields 2–5, a repeated field number overwrites the earlier value.
                 int val0 = source.ReadInt32();
@@ -423,9 +406,8 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 int val1 = source.ReadInt32();
                 value.quantity = val1;
@@ -436,9 +418,8 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 int val2 = source.ReadInt32();
                 value.itemQuantityType = val2;
@@ -448,9 +429,8 @@ namespace Belsavel.Core.Protobuf {
             {
                 if (value == null)
                 {
-                    Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-                    ProtoBuf.ProtoReader.NoteObject(_value, source);
-                    value = _value;
+                    value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+                    ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 int val3 = source.ReadInt32();
                 value.endGameBundleId = val3;
@@ -462,9 +442,8 @@ namespace Belsavel.Core.Protobuf {
 
         if (value == null)
         {
-        Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage _value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
-        ProtoBuf.ProtoReader.NoteObject(_value, source);
-        value = _value;
+        value = new Belsavel.Game.ChangeEvents.AppBuyItemChangeEventMessage();
+        ProtoBuf.ProtoReader.NoteObject(value, source);
         }
         return value;
         }
